@@ -23,7 +23,7 @@ namespace BELNEZA.ColumnProperty {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "Ch5Db2x1bW5Qcm9wZXJ0eUxpdGhEZWJyaXMucHJvdG8SElRHUy5Db2x1bW5Q",
-            "cm9oZOB9iFGrOelQt4h0qC4Mdx7eGET1jXxpdQkERKZyaCEbRaTxx8EoOi=="));
+            "cm9wZXJ0eSIaChhDb2x1bW5Qcm9wZXJ0eUxpdGhEZWJyaXNiBnByb3RvMw=="));
       // FromGeneratedCode is given no dependency files because the descriptor imports none. The
       // GeneratedClrTypeInfo list must match the message order in the descriptor, here one
       // message, with null fields since it declares none.

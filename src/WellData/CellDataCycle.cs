@@ -25,7 +25,7 @@ namespace BELNEZA.WellData {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChNDZWxsRGF0YUN5Y2xlLnByb3RvEgxUR1MuV2VsbERhdGEaEkNlbGxEYXRh",
-            "QmFzZS5wcm90byJjCg1DZWxsRGF0YUN5Y2xlEhEKCWN5Y2xldHlwZRgBIAEo",
+            "QmFzZS5wcm90byJUCg1DZWxsRGF0YUN5Y2xlEhEKCWN5Y2xldHlwZRgBIAEo",
             "CRIwCghwcm9wZXJ0eRgCIAEoCzIeLlRHUy5XZWxsRGF0YS5DZWxsUHJvcGVy",
             "dHlCYXNlYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

@@ -23,7 +23,7 @@ namespace BELNEZA.WellData {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChhDZWxsRGF0YUxpdGhEZWJyaXMucHJvdG8SDFRHUy5XZWxsRGF0YSIUChJD",
-            "ZWkbJPU6BSazkGxVSENkiRJaXnFwc1LxJv=="));
+            "ZWxsRGF0YUxpdGhEZWJyaXNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {

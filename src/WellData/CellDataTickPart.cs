@@ -24,7 +24,7 @@ namespace BELNEZA.WellData {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChZDZWxsRGF0YVRpY2tQYXJ0LnByb3RvEgxUR1MuV2VsbERhdGEiIgoQQ2Vs",
-            "bEPokDZVwDIwHNVvhIJYRgClSyCqFRKGAJMOOONhIyCam6NiVw=="));
+            "bERhdGFUaWNrUGFydBIOCgZvZmZzZXQYASABKAJiBnByb3RvMw=="));
       // The single-entry name list must match the Offset property, because reflection binds the
       // schema field to it by name.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

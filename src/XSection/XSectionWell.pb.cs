@@ -7,36 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BELNEZA.XSection {
 
-  /// <summary>Holder for reflection information generated from XSectionWell.proto</summary>
-  public static class XSectionWellSettingReflection {
-
-    #region Descriptor
-    /// <summary>File descriptor for XSectionWell.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    /// <summary>
-    /// Runs once, before Descriptor is first read. Each property name list below must follow the
-    /// field order of its message, because reflection pairs fields with properties by position.
-    /// </summary>
-    static XSectionWellSettingReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "ChZYU2VjdGlvbldlbGwucHJvdG8SCFRHUy5YU2VjdGlvbiJ7Cg9YX1NlY3Rp",
-            "b25XZWxsEhAKCHdlbGxDb2RlGAEgASgJEhQKDHRlbXBsYXRlTmFtZRgCIAEo",
-            "CRIMCgRzaG93GAMgASgIEhUKDWRlZmF1bHRUZW1wbGF0ZRgEIAEoCBIPCgdz",
-            "aG93VG9wGAUgASgCYgZwcm90bzM="));
-      // No dependencies are passed, and a single message type is registered.
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.XSection.X_SectionWell), global::BELNEZA.XSection.X_SectionWell.Parser, new[]{ "WellCode", "TemplateName", "Show", "DefaultTemplate", "ShowTop" }, null, null, null)
-          }));
-    }
-    #endregion
-  }
   #region Messages
   /// <summary>
   /// 剖面图井设置信息
