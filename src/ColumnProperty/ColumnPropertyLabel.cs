@@ -6,7 +6,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using TGSrend = global::BELNEZA.Rendering;
-using TGSgeo = global::BELNEZA.GeoShape;
 namespace BELNEZA.ColumnProperty {
 
   #region Messages

@@ -41,7 +41,7 @@ namespace BELNEZA.ColumnProperty {
         private bool showLineStyle_;
 
         public const int LineColorFieldNumber = 2;
-        private global::BELNEZA.Rendering.ColorStyle lineColor_;
+        private global::BELNEZA.ColumnProperty.ColorStyle lineColor_;
 
         public const int LineWithFieldNumber = 3;
         private float lineWith_;
@@ -56,7 +56,7 @@ namespace BELNEZA.ColumnProperty {
         private bool justFillWell_;
 
         public const int FillColorFieldNumber = 7;
-        private global::BELNEZA.Rendering.ColorStyleFill fillColor_;
+        private global::BELNEZA.ColumnProperty.ColorStyleFill fillColor_;
 
         public const int FillAlphaFieldNumber = 8;
         private int fillAlpha_;
@@ -65,13 +65,13 @@ namespace BELNEZA.ColumnProperty {
         private bool showLabel_;
 
         public const int LabelColorFieldNumber = 10;
-        private global::BELNEZA.Rendering.ColorStyle labelColor_;
+        private global::BELNEZA.ColumnProperty.ColorStyle labelColor_;
 
         public const int LabelSizeFieldNumber = 11;
         private float labelSize_;
 
         public const int LabelDirFieldNumber = 12;
-        private global::BELNEZA.Rendering.SceneUI.MarkDirection labelDir_;
+        private global::BELNEZA.ColumnProperty.MarkDirection labelDir_;
 
         public const int LayerDetailPropFieldNumber = 13;
         /// <summary>
@@ -151,7 +151,7 @@ namespace BELNEZA.ColumnProperty {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::BELNEZA.Rendering.ColorStyle LineColor {
+        public global::BELNEZA.ColumnProperty.ColorStyle LineColor {
             get { return lineColor_; }
             set {
                 lineColor_ = value;
@@ -166,7 +166,7 @@ namespace BELNEZA.ColumnProperty {
         public void ClearLineColor() {
             // Resets both the value and its flag. Afterwards HasLineColor() is false and WriteTo
             // omits the field, whatever value the getter now returns.
-            lineColor_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+            lineColor_ = global::BELNEZA.ColumnProperty.ColorStyle.AsHorizon;
             ClearHasLineColor();
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -283,7 +283,7 @@ namespace BELNEZA.ColumnProperty {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::BELNEZA.Rendering.ColorStyleFill FillColor {
+        public global::BELNEZA.ColumnProperty.ColorStyleFill FillColor {
             get { return fillColor_; }
             set {
                 fillColor_ = value;
@@ -296,7 +296,7 @@ namespace BELNEZA.ColumnProperty {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ClearFillColor() {
-            fillColor_ = global::BELNEZA.Rendering.ColorStyleFill.AsZone;
+            fillColor_ = global::BELNEZA.ColumnProperty.ColorStyleFill.AsZone;
             ClearHasFillColor();
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -361,7 +361,7 @@ namespace BELNEZA.ColumnProperty {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::BELNEZA.Rendering.ColorStyle LabelColor {
+        public global::BELNEZA.ColumnProperty.ColorStyle LabelColor {
             get { return labelColor_; }
             set {
                 labelColor_ = value;
@@ -374,7 +374,7 @@ namespace BELNEZA.ColumnProperty {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ClearLabelColor() {
-            labelColor_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+            labelColor_ = global::BELNEZA.ColumnProperty.ColorStyle.AsHorizon;
             ClearHasLabelColor();
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -413,7 +413,7 @@ namespace BELNEZA.ColumnProperty {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::BELNEZA.Rendering.SceneUI.MarkDirection LabelDir {
+        public global::BELNEZA.ColumnProperty.MarkDirection LabelDir {
             get { return labelDir_; }
             set {
                 labelDir_ = value;
@@ -426,7 +426,7 @@ namespace BELNEZA.ColumnProperty {
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void ClearLabelDir() {
-            labelDir_ = global::BELNEZA.Rendering.SceneUI.MarkDirection.AutoLine;
+            labelDir_ = global::BELNEZA.ColumnProperty.MarkDirection.AutoLine;
             ClearHasLabelDir();
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -754,7 +754,7 @@ namespace BELNEZA.ColumnProperty {
                     break;
                 }
                 case 16: {
-                    LineColor = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+                    LineColor = (global::BELNEZA.ColumnProperty.ColorStyle) input.ReadEnum();
                     break;
                 }
                 case 29: {
@@ -774,7 +774,7 @@ namespace BELNEZA.ColumnProperty {
                     break;
                 }
                 case 56: {
-                    FillColor = (global::BELNEZA.Rendering.ColorStyleFill) input.ReadEnum();
+                    FillColor = (global::BELNEZA.ColumnProperty.ColorStyleFill) input.ReadEnum();
                     break;
                 }
                 case 64: {
@@ -786,7 +786,7 @@ namespace BELNEZA.ColumnProperty {
                     break;
                 }
                 case 80: {
-                    LabelColor = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+                    LabelColor = (global::BELNEZA.ColumnProperty.ColorStyle) input.ReadEnum();
                     break;
                 }
                 case 93: {
@@ -794,7 +794,7 @@ namespace BELNEZA.ColumnProperty {
                     break;
                 }
                 case 96: {
-                    LabelDir = (global::BELNEZA.Rendering.SceneUI.MarkDirection) input.ReadEnum();
+                    LabelDir = (global::BELNEZA.ColumnProperty.MarkDirection) input.ReadEnum();
                     break;
                 }
                 case 106: {

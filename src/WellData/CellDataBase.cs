@@ -225,6 +225,10 @@ namespace BELNEZA.WellData {
     public pbc::RepeatedField<global::Google.Protobuf.WellKnownTypes.Any> Extends {
       get { return extends_; }
     }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearExtends() {
+      extends_.Clear();
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
@@ -458,6 +462,10 @@ namespace BELNEZA.WellData {
     public pbc::RepeatedField<global::Google.Protobuf.WellKnownTypes.Any> Extends {
       get { return extends_; }
     }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearExtends() {
+      extends_.Clear();
+    }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
@@ -636,6 +644,10 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public pbc::RepeatedField<global::BELNEZA.WellData.CellDataBase> Datas {
       get { return datas_; }
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearDatas() {
+      datas_.Clear();
     }
 
     /// <summary>Field number for the "colInfo" field.</summary>

@@ -53,8 +53,8 @@ namespace BELNEZA.WellProperty {
 
     /// <summary>Field number for the "HorzLine" field.</summary>
     public const int HorzLineFieldNumber = 1;
-    private global::BELNEZA.Rendering.ColorStyle horzLine_;
-    public global::BELNEZA.Rendering.ColorStyle HorzLine {
+    private global::BELNEZA.WellProperty.ColorStyle horzLine_;
+    public global::BELNEZA.WellProperty.ColorStyle HorzLine {
       get { return horzLine_; }
       set {
         horzLine_ = value;
@@ -69,7 +69,7 @@ namespace BELNEZA.WellProperty {
     public void ClearHorzLine() {
       // Clearing resets the value to AsHorizon and drops the presence bit, so the field is no
       // longer written.
-      horzLine_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+      horzLine_ = global::BELNEZA.WellProperty.ColorStyle.AsHorizon;
       ClearHasHorzLine();
     }
 
@@ -85,8 +85,8 @@ namespace BELNEZA.WellProperty {
 
     /// <summary>Field number for the "InterWellLine" field.</summary>
     public const int InterWellLineFieldNumber = 2;
-    private global::BELNEZA.Rendering.ColorStyle interWellLine_;
-    public global::BELNEZA.Rendering.ColorStyle InterWellLine {
+    private global::BELNEZA.WellProperty.ColorStyle interWellLine_;
+    public global::BELNEZA.WellProperty.ColorStyle InterWellLine {
       get { return interWellLine_; }
       set {
         interWellLine_ = value;
@@ -99,7 +99,7 @@ namespace BELNEZA.WellProperty {
     }
 
     public void ClearInterWellLine() {
-      interWellLine_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+      interWellLine_ = global::BELNEZA.WellProperty.ColorStyle.AsHorizon;
       ClearHasInterWellLine();
     }
 
@@ -113,8 +113,8 @@ namespace BELNEZA.WellProperty {
 
     /// <summary>Field number for the "Label" field.</summary>
     public const int LabelFieldNumber = 3;
-    private global::BELNEZA.Rendering.ColorStyle label_;
-    public global::BELNEZA.Rendering.ColorStyle Label {
+    private global::BELNEZA.WellProperty.ColorStyle label_;
+    public global::BELNEZA.WellProperty.ColorStyle Label {
       get { return label_; }
       set {
         label_ = value;
@@ -127,7 +127,7 @@ namespace BELNEZA.WellProperty {
     }
 
     public void ClearLabel() {
-      label_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+      label_ = global::BELNEZA.WellProperty.ColorStyle.AsHorizon;
       ClearHasLabel();
     }
 
@@ -141,8 +141,8 @@ namespace BELNEZA.WellProperty {
 
     /// <summary>Field number for the "SubLabel" field.</summary>
     public const int SubLabelFieldNumber = 4;
-    private global::BELNEZA.Rendering.ColorStyle subLabel_;
-    public global::BELNEZA.Rendering.ColorStyle SubLabel {
+    private global::BELNEZA.WellProperty.ColorStyle subLabel_;
+    public global::BELNEZA.WellProperty.ColorStyle SubLabel {
       get { return subLabel_; }
       set {
         subLabel_ = value;
@@ -155,7 +155,7 @@ namespace BELNEZA.WellProperty {
     }
 
     public void ClearSubLabel() {
-      subLabel_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+      subLabel_ = global::BELNEZA.WellProperty.ColorStyle.AsHorizon;
       ClearHasSubLabel();
     }
 
@@ -169,8 +169,8 @@ namespace BELNEZA.WellProperty {
 
     /// <summary>Field number for the "FillRange" field.</summary>
     public const int FillRangeFieldNumber = 5;
-    private global::BELNEZA.Rendering.ColorStyle fillRange_;
-    public global::BELNEZA.Rendering.ColorStyle FillRange {
+    private global::BELNEZA.WellProperty.ColorStyle fillRange_;
+    public global::BELNEZA.WellProperty.ColorStyle FillRange {
       get { return fillRange_; }
       set {
         fillRange_ = value;
@@ -183,7 +183,7 @@ namespace BELNEZA.WellProperty {
     }
 
     public void ClearFillRange() {
-      fillRange_ = global::BELNEZA.Rendering.ColorStyle.AsHorizon;
+      fillRange_ = global::BELNEZA.WellProperty.ColorStyle.AsHorizon;
       ClearHasFillRange();
     }
 
@@ -397,23 +397,23 @@ namespace BELNEZA.WellProperty {
           case 8: {
             // The cast keeps numbers outside the ColorStyle enum as they are, so unknown values
             // round-trip through WriteTo.
-            HorzLine = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+            HorzLine = (global::BELNEZA.WellProperty.ColorStyle) input.ReadEnum();
             break;
           }
           case 16: {
-            InterWellLine = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+            InterWellLine = (global::BELNEZA.WellProperty.ColorStyle) input.ReadEnum();
             break;
           }
           case 24: {
-            Label = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+            Label = (global::BELNEZA.WellProperty.ColorStyle) input.ReadEnum();
             break;
           }
           case 32: {
-            SubLabel = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+            SubLabel = (global::BELNEZA.WellProperty.ColorStyle) input.ReadEnum();
             break;
           }
           case 40: {
-            FillRange = (global::BELNEZA.Rendering.ColorStyle) input.ReadEnum();
+            FillRange = (global::BELNEZA.WellProperty.ColorStyle) input.ReadEnum();
             break;
           }
           case 48: {

@@ -11,15 +11,6 @@ namespace BELNEZA.WellProperty {
     [global::Google.Protobuf.Reflection.OriginalName("AsTemplate")] AsTemplate = 3,
   }
 
-  public enum HeadCascadeStyle {
-    /// <summary>
-    /// Normal is zero and is the alignment when none is stored.
-    /// </summary>
-    [global::Google.Protobuf.Reflection.OriginalName("Normal")] Normal = 0,
-    [global::Google.Protobuf.Reflection.OriginalName("AlignTop")] AlignTop = 1,
-    [global::Google.Protobuf.Reflection.OriginalName("AlignBot")] AlignBot = 2,
-  }
-
   /// <summary>
   ///标记
   /// </summary>

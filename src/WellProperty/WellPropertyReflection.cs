@@ -72,7 +72,7 @@ namespace BELNEZA.WellProperty {
             new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.WellProperty.PropertyWell), global::BELNEZA.WellProperty.PropertyWell.Parser, new[]{ "X", "Y", "TempalteInfo", "Extends", "ExtendProp" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.WellProperty.PropertyTemplate), global::BELNEZA.WellProperty.PropertyTemplate.Parser, new[]{ "LockColHead", "DoubleColHead", "VerticalScale", "WellBounds", "ColumnBounds", "CellBounds", "MidHeadLine", "TickInfo", "FtStyle", "MainCurveTickLineStyle", "SubCurveTickLineStyle", "TinyCurveTickLineStyle", "HeadStyle", "HeadHeight", "ShowWellName", "DistName", "FtWellName", "Skeleton", "Skeletonwidth", "FtLabel", "HasVerticalScrolling", "DefaultTemplate", "DefaultDomainSetting", "AdjustFont", "TmlID", "ShowContent", "Visble", "Useglobalprop", "ShowLinePainter", "UseGlobalHeadFont", "Extends" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.WellProperty.GlobalThickSpace), global::BELNEZA.WellProperty.GlobalThickSpace.Parser, new[]{ "MainSpace", "SubSpace", "TinySpace" }, null, null, null)
-          }, null));
+          }));
     }
     #endregion
     
