@@ -915,6 +915,116 @@ namespace BELNEZA {
 
   }
 
+  public sealed class AnnotationDataAndPropList : pb::IMessage<AnnotationDataAndPropList> {
+    private static readonly pb::MessageParser<AnnotationDataAndPropList> _parser = new pb::MessageParser<AnnotationDataAndPropList>(() => new AnnotationDataAndPropList());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<AnnotationDataAndPropList> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.AnnotationReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AnnotationDataAndPropList() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AnnotationDataAndPropList(AnnotationDataAndPropList other) : this() {
+      mulPropList_ = other.mulPropList_.Clone();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AnnotationDataAndPropList Clone() {
+      return new AnnotationDataAndPropList(this);
+    }
+
+    /// <summary>Field number for the "mulPropList" field.</summary>
+    public const int MulPropListFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::BELNEZA.AnnotationDataAndProp> _repeated_mulPropList_codec
+        = pb::FieldCodec.ForMessage(10, global::BELNEZA.AnnotationDataAndProp.Parser);
+    private readonly pbc::RepeatedField<global::BELNEZA.AnnotationDataAndProp> mulPropList_ = new pbc::RepeatedField<global::BELNEZA.AnnotationDataAndProp>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::BELNEZA.AnnotationDataAndProp> MulPropList {
+      get { return mulPropList_; }
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMulPropList() {
+      mulPropList_.Clear();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as AnnotationDataAndPropList);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(AnnotationDataAndPropList other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!mulPropList_.Equals(other.mulPropList_)) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= mulPropList_.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      mulPropList_.WriteTo(output, _repeated_mulPropList_codec);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += mulPropList_.CalculateSize(_repeated_mulPropList_codec);
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(AnnotationDataAndPropList other) {
+      if (other == null) {
+        return;
+      }
+      mulPropList_.Add(other.mulPropList_);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            mulPropList_.AddEntriesFrom(input, _repeated_mulPropList_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   #endregion
 
 

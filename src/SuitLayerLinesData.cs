@@ -7,7 +7,226 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BELNEZA {
 
+  /// <summary>Holder for reflection information generated from SuitLayerLinesData.proto</summary>
+  public static partial class SuitLayerLinesDataReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for SuitLayerLinesData.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static SuitLayerLinesDataReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChhTdWl0TGF5ZXJMaW5lc0RhdGEucHJvdG8SA1RHUyIkCgxMaW5lQmFzZURh",
+            "dGESCQoBeBgBIAEoAhIJCgF5GAIgASgCIqIBChBPbmVTdWl0TGF5ZXJJbmZv",
+            "EhUKDWxlZnRTdWl0SW5kZXgYASADKAUSFgoOcmlnaHRTdWl0SW5kZXgYAiAD",
+            "KAUSGAoQbGVmdFN1aXRVbml0TmFtZRgDIAMoCRIZChFyaWdodFN1aXRVbml0",
+            "TmFtZRgEIAMoCRIqCgxzdHJhdHVtTGluZXMYBSADKAsyFC5UR1MuU3RyYXR1",
+            "bUxpbmVJbmZvIjMKD1N0cmF0dW1MaW5lSW5mbxIgCgVkYXRhcxgBIAMoCzIR",
+            "LlRHUy5MaW5lQmFzZURhdGFiBnByb3RvMw=="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.LineBaseData), global::BELNEZA.LineBaseData.Parser, new[]{ "X", "Y" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.OneSuitLayerInfo), global::BELNEZA.OneSuitLayerInfo.Parser, new[]{ "LeftSuitIndex", "RightSuitIndex", "LeftSuitUnitName", "RightSuitUnitName", "StratumLines" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BELNEZA.StratumLineInfo), global::BELNEZA.StratumLineInfo.Parser, new[]{ "Datas" }, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   #region Messages
+  /// <summary>
+  /// 地层线上的一个点
+  /// </summary>
+  public sealed class LineBaseData : pb::IMessage<LineBaseData> {
+    private static readonly pb::MessageParser<LineBaseData> _parser = new pb::MessageParser<LineBaseData>(() => new LineBaseData());
+    private byte[] has_bits_ = new byte[1];
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<LineBaseData> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.SuitLayerLinesDataReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public LineBaseData() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public LineBaseData(LineBaseData other) : this() {
+      x_ = other.x_;
+      y_ = other.y_;
+      other.has_bits_.CopyTo(has_bits_, 0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public LineBaseData Clone() {
+      return new LineBaseData(this);
+    }
+
+    /// <summary>Field number for the "x" field.</summary>
+    public const int XFieldNumber = 1;
+    private float x_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float X {
+      get { return x_; }
+      set {
+        x_ = value;
+        SetHasX();
+      }
+    }
+    /// <summary>Gets whether the "x" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasX() {
+      return (has_bits_[0] & 1) != 0;
+    }
+    /// <summary>Clears the value of the "x" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearX() {
+      x_ = 0F;
+      ClearHasX();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasX() {
+      has_bits_[0] |= 1;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasX() {
+      has_bits_[0] &= 254;
+    }
+
+    /// <summary>Field number for the "y" field.</summary>
+    public const int YFieldNumber = 2;
+    private float y_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float Y {
+      get { return y_; }
+      set {
+        y_ = value;
+        SetHasY();
+      }
+    }
+    /// <summary>Gets whether the "y" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasY() {
+      return (has_bits_[0] & 2) != 0;
+    }
+    /// <summary>Clears the value of the "y" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearY() {
+      y_ = 0F;
+      ClearHasY();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasY() {
+      has_bits_[0] |= 2;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasY() {
+      has_bits_[0] &= 253;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as LineBaseData);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(LineBaseData other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (X != other.X) return false;
+      if (Y != other.Y) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasX()) hash ^= X.GetHashCode();
+      if (HasY()) hash ^= Y.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (HasX()) {
+        output.WriteRawTag(13);
+        output.WriteFloat(X);
+      }
+      if (HasY()) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Y);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasX()) {
+        size += 1 + 4;
+      }
+      if (HasY()) {
+        size += 1 + 4;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(LineBaseData other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasX()) {
+        X = other.X;
+      }
+      if (other.HasY()) {
+        Y = other.Y;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 13: {
+            X = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            Y = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   /// <summary>
   /// One pairing between neighbouring wells: the strata indexes and unit names on the left and
   /// right side, plus the stratum lines drawn between them. Every field is repeated, so each list
@@ -21,9 +240,9 @@ namespace BELNEZA {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 3 is this message's position in the declaration order of its .proto file; reordering
+      // Index 1 is this message's position in the declaration order of its .proto file; reordering
       // the messages there without regenerating would return another message's descriptor.
-      get { return global::BELNEZA.SuitLayerLinesDataReflection.Descriptor.MessageTypes[3]; }
+      get { return global::BELNEZA.SuitLayerLinesDataReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -296,8 +515,8 @@ namespace BELNEZA {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 4 must match this message's declaration position in the same .proto file.
-      get { return global::BELNEZA.SuitLayerLinesDataReflection.Descriptor.MessageTypes[4]; }
+      // Index 2 must match this message's declaration position in the same .proto file.
+      get { return global::BELNEZA.SuitLayerLinesDataReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

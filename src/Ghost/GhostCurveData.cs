@@ -8,8 +8,395 @@ using scg = global::System.Collections.Generic;
 namespace BELNEZA.Ghost {
 
   #region Messages
+  public sealed class GhostTopData : pb::IMessage<GhostTopData> {
+    private static readonly pb::MessageParser<GhostTopData> _parser = new pb::MessageParser<GhostTopData>(() => new GhostTopData());
+    private byte[] has_bits_ = new byte[1];
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<GhostTopData> Parser { get { return _parser; } }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.Ghost.GhostCurveDataReflection.Descriptor.MessageTypes[0]; }
+    }
 
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopData() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopData(GhostTopData other) : this() {
+      left_ = other.left_;
+      right_ = other.right_;
+      fy_ = other.fy_;
+      topName_ = other.topName_;
+      other.has_bits_.CopyTo(has_bits_, 0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopData Clone() {
+      return new GhostTopData(this);
+    }
+
+    /// <summary>Field number for the "left" field.</summary>
+    public const int LeftFieldNumber = 1;
+    private float left_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float Left {
+      get { return left_; }
+      set {
+        left_ = value;
+        SetHasLeft();
+      }
+    }
+    /// <summary>Gets whether the "left" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasLeft() {
+      return (has_bits_[0] & 1) != 0;
+    }
+    /// <summary>Clears the value of the "left" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearLeft() {
+      left_ = 0F;
+      ClearHasLeft();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasLeft() {
+      has_bits_[0] |= 1;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasLeft() {
+      has_bits_[0] &= 254;
+    }
+
+    /// <summary>Field number for the "right" field.</summary>
+    public const int RightFieldNumber = 2;
+    private float right_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float Right {
+      get { return right_; }
+      set {
+        right_ = value;
+        SetHasRight();
+      }
+    }
+    /// <summary>Gets whether the "right" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasRight() {
+      return (has_bits_[0] & 2) != 0;
+    }
+    /// <summary>Clears the value of the "right" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearRight() {
+      right_ = 0F;
+      ClearHasRight();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasRight() {
+      has_bits_[0] |= 2;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasRight() {
+      has_bits_[0] &= 253;
+    }
+
+    /// <summary>Field number for the "fy" field.</summary>
+    public const int FyFieldNumber = 3;
+    private float fy_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float Fy {
+      get { return fy_; }
+      set {
+        fy_ = value;
+        SetHasFy();
+      }
+    }
+    /// <summary>Gets whether the "fy" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasFy() {
+      return (has_bits_[0] & 4) != 0;
+    }
+    /// <summary>Clears the value of the "fy" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearFy() {
+      fy_ = 0F;
+      ClearHasFy();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasFy() {
+      has_bits_[0] |= 4;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasFy() {
+      has_bits_[0] &= 251;
+    }
+
+    /// <summary>Field number for the "topName" field.</summary>
+    public const int TopNameFieldNumber = 4;
+    private string topName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TopName {
+      get { return topName_; }
+      set {
+        topName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasTopName();
+      }
+    }
+    /// <summary>Gets whether the "topName" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasTopName() {
+      return (has_bits_[0] & 8) != 0;
+    }
+    /// <summary>Clears the value of the "topName" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearTopName() {
+      topName_ = "";
+      ClearHasTopName();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasTopName() {
+      has_bits_[0] |= 8;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasTopName() {
+      has_bits_[0] &= 247;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as GhostTopData);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(GhostTopData other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Left != other.Left) return false;
+      if (Right != other.Right) return false;
+      if (Fy != other.Fy) return false;
+      if (TopName != other.TopName) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasLeft()) hash ^= Left.GetHashCode();
+      if (HasRight()) hash ^= Right.GetHashCode();
+      if (HasFy()) hash ^= Fy.GetHashCode();
+      if (HasTopName()) hash ^= TopName.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (HasLeft()) {
+        output.WriteRawTag(13);
+        output.WriteFloat(Left);
+      }
+      if (HasRight()) {
+        output.WriteRawTag(21);
+        output.WriteFloat(Right);
+      }
+      if (HasFy()) {
+        output.WriteRawTag(29);
+        output.WriteFloat(Fy);
+      }
+      if (HasTopName()) {
+        output.WriteRawTag(34);
+        output.WriteString(TopName);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasLeft()) {
+        size += 1 + 4;
+      }
+      if (HasRight()) {
+        size += 1 + 4;
+      }
+      if (HasFy()) {
+        size += 1 + 4;
+      }
+      if (HasTopName()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TopName);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(GhostTopData other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasLeft()) {
+        Left = other.Left;
+      }
+      if (other.HasRight()) {
+        Right = other.Right;
+      }
+      if (other.HasFy()) {
+        Fy = other.Fy;
+      }
+      if (other.HasTopName()) {
+        TopName = other.TopName;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 13: {
+            Left = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            Right = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            Fy = input.ReadFloat();
+            break;
+          }
+          case 34: {
+            TopName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class GhostTopList : pb::IMessage<GhostTopList> {
+    private static readonly pb::MessageParser<GhostTopList> _parser = new pb::MessageParser<GhostTopList>(() => new GhostTopList());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<GhostTopList> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.Ghost.GhostCurveDataReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopList() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopList(GhostTopList other) : this() {
+      toplist_ = other.toplist_.Clone();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GhostTopList Clone() {
+      return new GhostTopList(this);
+    }
+
+    /// <summary>Field number for the "toplist" field.</summary>
+    public const int ToplistFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::BELNEZA.Ghost.GhostTopData> _repeated_toplist_codec
+        = pb::FieldCodec.ForMessage(10, global::BELNEZA.Ghost.GhostTopData.Parser);
+    private readonly pbc::RepeatedField<global::BELNEZA.Ghost.GhostTopData> toplist_ = new pbc::RepeatedField<global::BELNEZA.Ghost.GhostTopData>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::BELNEZA.Ghost.GhostTopData> Toplist {
+      get { return toplist_; }
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearToplist() {
+      toplist_.Clear();
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as GhostTopList);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(GhostTopList other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!toplist_.Equals(other.toplist_)) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= toplist_.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      toplist_.WriteTo(output, _repeated_toplist_codec);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += toplist_.CalculateSize(_repeated_toplist_codec);
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(GhostTopList other) {
+      if (other == null) {
+        return;
+      }
+      toplist_.Add(other.toplist_);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            toplist_.AddEntriesFrom(input, _repeated_toplist_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
 
   /// <summary>
   ///单个刻度

@@ -1652,6 +1652,238 @@ namespace BELNEZA.WellProperty {
 
   }
 
+  public sealed class GlobalThickSpace : pb::IMessage<GlobalThickSpace> {
+    private static readonly pb::MessageParser<GlobalThickSpace> _parser = new pb::MessageParser<GlobalThickSpace>(() => new GlobalThickSpace());
+    private byte[] has_bits_ = new byte[1];
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<GlobalThickSpace> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.WellProperty.WellPropertyReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GlobalThickSpace() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GlobalThickSpace(GlobalThickSpace other) : this() {
+      mainSpace_ = other.mainSpace_;
+      subSpace_ = other.subSpace_;
+      tinySpace_ = other.tinySpace_;
+      other.has_bits_.CopyTo(has_bits_, 0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public GlobalThickSpace Clone() {
+      return new GlobalThickSpace(this);
+    }
+
+    /// <summary>Field number for the "mainSpace" field.</summary>
+    public const int MainSpaceFieldNumber = 1;
+    private float mainSpace_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float MainSpace {
+      get { return mainSpace_; }
+      set {
+        mainSpace_ = value;
+        SetHasMainSpace();
+      }
+    }
+    /// <summary>Gets whether the "mainSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasMainSpace() {
+      return (has_bits_[0] & 1) != 0;
+    }
+    /// <summary>Clears the value of the "mainSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMainSpace() {
+      mainSpace_ = 0F;
+      ClearHasMainSpace();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasMainSpace() {
+      has_bits_[0] |= 1;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasMainSpace() {
+      has_bits_[0] &= 254;
+    }
+
+    /// <summary>Field number for the "subSpace" field.</summary>
+    public const int SubSpaceFieldNumber = 2;
+    private float subSpace_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float SubSpace {
+      get { return subSpace_; }
+      set {
+        subSpace_ = value;
+        SetHasSubSpace();
+      }
+    }
+    /// <summary>Gets whether the "subSpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasSubSpace() {
+      return (has_bits_[0] & 2) != 0;
+    }
+    /// <summary>Clears the value of the "subSpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearSubSpace() {
+      subSpace_ = 0F;
+      ClearHasSubSpace();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasSubSpace() {
+      has_bits_[0] |= 2;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasSubSpace() {
+      has_bits_[0] &= 253;
+    }
+
+    /// <summary>Field number for the "tinySpace" field.</summary>
+    public const int TinySpaceFieldNumber = 3;
+    private float tinySpace_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float TinySpace {
+      get { return tinySpace_; }
+      set {
+        tinySpace_ = value;
+        SetHasTinySpace();
+      }
+    }
+    /// <summary>Gets whether the "tinySpace" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasTinySpace() {
+      return (has_bits_[0] & 4) != 0;
+    }
+    /// <summary>Clears the value of the "tinySpace" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearTinySpace() {
+      tinySpace_ = 0F;
+      ClearHasTinySpace();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasTinySpace() {
+      has_bits_[0] |= 4;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasTinySpace() {
+      has_bits_[0] &= 251;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as GlobalThickSpace);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(GlobalThickSpace other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (MainSpace != other.MainSpace) return false;
+      if (SubSpace != other.SubSpace) return false;
+      if (TinySpace != other.TinySpace) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasMainSpace()) hash ^= MainSpace.GetHashCode();
+      if (HasSubSpace()) hash ^= SubSpace.GetHashCode();
+      if (HasTinySpace()) hash ^= TinySpace.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (HasMainSpace()) {
+        output.WriteRawTag(13);
+        output.WriteFloat(MainSpace);
+      }
+      if (HasSubSpace()) {
+        output.WriteRawTag(21);
+        output.WriteFloat(SubSpace);
+      }
+      if (HasTinySpace()) {
+        output.WriteRawTag(29);
+        output.WriteFloat(TinySpace);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasMainSpace()) {
+        size += 1 + 4;
+      }
+      if (HasSubSpace()) {
+        size += 1 + 4;
+      }
+      if (HasTinySpace()) {
+        size += 1 + 4;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(GlobalThickSpace other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasMainSpace()) {
+        MainSpace = other.MainSpace;
+      }
+      if (other.HasSubSpace()) {
+        SubSpace = other.SubSpace;
+      }
+      if (other.HasTinySpace()) {
+        TinySpace = other.TinySpace;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 13: {
+            MainSpace = input.ReadFloat();
+            break;
+          }
+          case 21: {
+            SubSpace = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            TinySpace = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   #endregion
 
 }

@@ -840,6 +840,724 @@ namespace BELNEZA.WellTopWrapper {
 
   }
 
+  public sealed class EditWellTopInfo : pb::IMessage<EditWellTopInfo> {
+    private static readonly pb::MessageParser<EditWellTopInfo> _parser = new pb::MessageParser<EditWellTopInfo>(() => new EditWellTopInfo());
+    private byte[] has_bits_ = new byte[1];
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<EditWellTopInfo> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.WellTopWrapper.WellTopsEvevtWrapperReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopInfo() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopInfo(EditWellTopInfo other) : this() {
+      did_ = other.did_;
+      type_ = other.type_;
+      domain_ = other.domain_;
+      value_ = other.value_;
+      suitName_ = other.suitName_;
+      topName_ = other.topName_;
+      wellCode_ = other.wellCode_;
+      propId_ = other.propId_;
+      other.has_bits_.CopyTo(has_bits_, 0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopInfo Clone() {
+      return new EditWellTopInfo(this);
+    }
+
+    /// <summary>Field number for the "did" field.</summary>
+    public const int DidFieldNumber = 1;
+    private string did_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Did {
+      get { return did_; }
+      set {
+        did_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasDid();
+      }
+    }
+    /// <summary>Gets whether the "did" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasDid() {
+      return (has_bits_[0] & 1) != 0;
+    }
+    /// <summary>Clears the value of the "did" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearDid() {
+      did_ = "";
+      ClearHasDid();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasDid() {
+      has_bits_[0] |= 1;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasDid() {
+      has_bits_[0] &= 254;
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 2;
+    private int type_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Type {
+      get { return type_; }
+      set {
+        type_ = value;
+        SetHasType();
+      }
+    }
+    /// <summary>Gets whether the "type" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasType() {
+      return (has_bits_[0] & 2) != 0;
+    }
+    /// <summary>Clears the value of the "type" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearType() {
+      type_ = 0;
+      ClearHasType();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasType() {
+      has_bits_[0] |= 2;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasType() {
+      has_bits_[0] &= 253;
+    }
+
+    /// <summary>Field number for the "domain" field.</summary>
+    public const int DomainFieldNumber = 3;
+    private int domain_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Domain {
+      get { return domain_; }
+      set {
+        domain_ = value;
+        SetHasDomain();
+      }
+    }
+    /// <summary>Gets whether the "domain" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasDomain() {
+      return (has_bits_[0] & 4) != 0;
+    }
+    /// <summary>Clears the value of the "domain" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearDomain() {
+      domain_ = 0;
+      ClearHasDomain();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasDomain() {
+      has_bits_[0] |= 4;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasDomain() {
+      has_bits_[0] &= 251;
+    }
+
+    /// <summary>Field number for the "value" field.</summary>
+    public const int ValueFieldNumber = 4;
+    private float value_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float Value {
+      get { return value_; }
+      set {
+        value_ = value;
+        SetHasValue();
+      }
+    }
+    /// <summary>Gets whether the "value" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasValue() {
+      return (has_bits_[0] & 8) != 0;
+    }
+    /// <summary>Clears the value of the "value" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearValue() {
+      value_ = 0F;
+      ClearHasValue();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasValue() {
+      has_bits_[0] |= 8;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasValue() {
+      has_bits_[0] &= 247;
+    }
+
+    /// <summary>Field number for the "suitName" field.</summary>
+    public const int SuitNameFieldNumber = 5;
+    private string suitName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string SuitName {
+      get { return suitName_; }
+      set {
+        suitName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasSuitName();
+      }
+    }
+    /// <summary>Gets whether the "suitName" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasSuitName() {
+      return (has_bits_[0] & 16) != 0;
+    }
+    /// <summary>Clears the value of the "suitName" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearSuitName() {
+      suitName_ = "";
+      ClearHasSuitName();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasSuitName() {
+      has_bits_[0] |= 16;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasSuitName() {
+      has_bits_[0] &= 239;
+    }
+
+    /// <summary>Field number for the "topName" field.</summary>
+    public const int TopNameFieldNumber = 6;
+    private string topName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TopName {
+      get { return topName_; }
+      set {
+        topName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasTopName();
+      }
+    }
+    /// <summary>Gets whether the "topName" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasTopName() {
+      return (has_bits_[0] & 32) != 0;
+    }
+    /// <summary>Clears the value of the "topName" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearTopName() {
+      topName_ = "";
+      ClearHasTopName();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasTopName() {
+      has_bits_[0] |= 32;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasTopName() {
+      has_bits_[0] &= 223;
+    }
+
+    /// <summary>Field number for the "wellCode" field.</summary>
+    public const int WellCodeFieldNumber = 7;
+    private string wellCode_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string WellCode {
+      get { return wellCode_; }
+      set {
+        wellCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasWellCode();
+      }
+    }
+    /// <summary>Gets whether the "wellCode" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasWellCode() {
+      return (has_bits_[0] & 64) != 0;
+    }
+    /// <summary>Clears the value of the "wellCode" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearWellCode() {
+      wellCode_ = "";
+      ClearHasWellCode();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasWellCode() {
+      has_bits_[0] |= 64;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasWellCode() {
+      has_bits_[0] &= 191;
+    }
+
+    /// <summary>Field number for the "propId" field.</summary>
+    public const int PropIdFieldNumber = 8;
+    private string propId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string PropId {
+      get { return propId_; }
+      set {
+        propId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        SetHasPropId();
+      }
+    }
+    /// <summary>Gets whether the "propId" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasPropId() {
+      return (has_bits_[0] & 128) != 0;
+    }
+    /// <summary>Clears the value of the "propId" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearPropId() {
+      propId_ = "";
+      ClearHasPropId();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasPropId() {
+      has_bits_[0] |= 128;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasPropId() {
+      has_bits_[0] &= 127;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as EditWellTopInfo);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EditWellTopInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Did != other.Did) return false;
+      if (Type != other.Type) return false;
+      if (Domain != other.Domain) return false;
+      if (Value != other.Value) return false;
+      if (SuitName != other.SuitName) return false;
+      if (TopName != other.TopName) return false;
+      if (WellCode != other.WellCode) return false;
+      if (PropId != other.PropId) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasDid()) hash ^= Did.GetHashCode();
+      if (HasType()) hash ^= Type.GetHashCode();
+      if (HasDomain()) hash ^= Domain.GetHashCode();
+      if (HasValue()) hash ^= Value.GetHashCode();
+      if (HasSuitName()) hash ^= SuitName.GetHashCode();
+      if (HasTopName()) hash ^= TopName.GetHashCode();
+      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (HasPropId()) hash ^= PropId.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (HasDid()) {
+        output.WriteRawTag(10);
+        output.WriteString(Did);
+      }
+      if (HasType()) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Type);
+      }
+      if (HasDomain()) {
+        output.WriteRawTag(24);
+        output.WriteInt32(Domain);
+      }
+      if (HasValue()) {
+        output.WriteRawTag(37);
+        output.WriteFloat(Value);
+      }
+      if (HasSuitName()) {
+        output.WriteRawTag(42);
+        output.WriteString(SuitName);
+      }
+      if (HasTopName()) {
+        output.WriteRawTag(50);
+        output.WriteString(TopName);
+      }
+      if (HasWellCode()) {
+        output.WriteRawTag(58);
+        output.WriteString(WellCode);
+      }
+      if (HasPropId()) {
+        output.WriteRawTag(66);
+        output.WriteString(PropId);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasDid()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Did);
+      }
+      if (HasType()) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Type);
+      }
+      if (HasDomain()) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Domain);
+      }
+      if (HasValue()) {
+        size += 1 + 4;
+      }
+      if (HasSuitName()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(SuitName);
+      }
+      if (HasTopName()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TopName);
+      }
+      if (HasWellCode()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(WellCode);
+      }
+      if (HasPropId()) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PropId);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EditWellTopInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasDid()) {
+        Did = other.Did;
+      }
+      if (other.HasType()) {
+        Type = other.Type;
+      }
+      if (other.HasDomain()) {
+        Domain = other.Domain;
+      }
+      if (other.HasValue()) {
+        Value = other.Value;
+      }
+      if (other.HasSuitName()) {
+        SuitName = other.SuitName;
+      }
+      if (other.HasTopName()) {
+        TopName = other.TopName;
+      }
+      if (other.HasWellCode()) {
+        WellCode = other.WellCode;
+      }
+      if (other.HasPropId()) {
+        PropId = other.PropId;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            Did = input.ReadString();
+            break;
+          }
+          case 16: {
+            Type = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            Domain = input.ReadInt32();
+            break;
+          }
+          case 37: {
+            Value = input.ReadFloat();
+            break;
+          }
+          case 42: {
+            SuitName = input.ReadString();
+            break;
+          }
+          case 50: {
+            TopName = input.ReadString();
+            break;
+          }
+          case 58: {
+            WellCode = input.ReadString();
+            break;
+          }
+          case 66: {
+            PropId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class EditWellTopResult : pb::IMessage<EditWellTopResult> {
+    private static readonly pb::MessageParser<EditWellTopResult> _parser = new pb::MessageParser<EditWellTopResult>(() => new EditWellTopResult());
+    private byte[] has_bits_ = new byte[1];
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<EditWellTopResult> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::BELNEZA.WellTopWrapper.WellTopsEvevtWrapperReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopResult() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopResult(EditWellTopResult other) : this() {
+      resultType_ = other.resultType_;
+      minDepth_ = other.minDepth_;
+      maxDepth_ = other.maxDepth_;
+      other.has_bits_.CopyTo(has_bits_, 0);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EditWellTopResult Clone() {
+      return new EditWellTopResult(this);
+    }
+
+    /// <summary>Field number for the "resultType" field.</summary>
+    public const int ResultTypeFieldNumber = 1;
+    private global::BELNEZA.WellTopWrapper.EditWellTopResult.Types.ResultType resultType_ = global::BELNEZA.WellTopWrapper.EditWellTopResult.Types.ResultType.InvalidType;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BELNEZA.WellTopWrapper.EditWellTopResult.Types.ResultType ResultType {
+      get { return resultType_; }
+      set {
+        resultType_ = value;
+        SetHasResultType();
+      }
+    }
+    /// <summary>Gets whether the "resultType" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasResultType() {
+      return (has_bits_[0] & 1) != 0;
+    }
+    /// <summary>Clears the value of the "resultType" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearResultType() {
+      resultType_ = global::BELNEZA.WellTopWrapper.EditWellTopResult.Types.ResultType.InvalidType;
+      ClearHasResultType();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasResultType() {
+      has_bits_[0] |= 1;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasResultType() {
+      has_bits_[0] &= 254;
+    }
+
+    /// <summary>Field number for the "minDepth" field.</summary>
+    public const int MinDepthFieldNumber = 2;
+    private float minDepth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float MinDepth {
+      get { return minDepth_; }
+      set {
+        minDepth_ = value;
+        SetHasMinDepth();
+      }
+    }
+    /// <summary>Gets whether the "minDepth" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasMinDepth() {
+      return (has_bits_[0] & 2) != 0;
+    }
+    /// <summary>Clears the value of the "minDepth" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMinDepth() {
+      minDepth_ = 0F;
+      ClearHasMinDepth();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasMinDepth() {
+      has_bits_[0] |= 2;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasMinDepth() {
+      has_bits_[0] &= 253;
+    }
+
+    /// <summary>Field number for the "maxDepth" field.</summary>
+    public const int MaxDepthFieldNumber = 3;
+    private float maxDepth_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public float MaxDepth {
+      get { return maxDepth_; }
+      set {
+        maxDepth_ = value;
+        SetHasMaxDepth();
+      }
+    }
+    /// <summary>Gets whether the "maxDepth" field is set</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool HasMaxDepth() {
+      return (has_bits_[0] & 4) != 0;
+    }
+    /// <summary>Clears the value of the "maxDepth" field</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void ClearMaxDepth() {
+      maxDepth_ = 0F;
+      ClearHasMaxDepth();
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void SetHasMaxDepth() {
+      has_bits_[0] |= 4;
+    }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    private void ClearHasMaxDepth() {
+      has_bits_[0] &= 251;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as EditWellTopResult);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EditWellTopResult other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ResultType != other.ResultType) return false;
+      if (MinDepth != other.MinDepth) return false;
+      if (MaxDepth != other.MaxDepth) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (HasResultType()) hash ^= ResultType.GetHashCode();
+      if (HasMinDepth()) hash ^= MinDepth.GetHashCode();
+      if (HasMaxDepth()) hash ^= MaxDepth.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (HasResultType()) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) ResultType);
+      }
+      if (HasMinDepth()) {
+        output.WriteRawTag(21);
+        output.WriteFloat(MinDepth);
+      }
+      if (HasMaxDepth()) {
+        output.WriteRawTag(29);
+        output.WriteFloat(MaxDepth);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (HasResultType()) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ResultType);
+      }
+      if (HasMinDepth()) {
+        size += 1 + 4;
+      }
+      if (HasMaxDepth()) {
+        size += 1 + 4;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EditWellTopResult other) {
+      if (other == null) {
+        return;
+      }
+      if (other.HasResultType()) {
+        ResultType = other.ResultType;
+      }
+      if (other.HasMinDepth()) {
+        MinDepth = other.MinDepth;
+      }
+      if (other.HasMaxDepth()) {
+        MaxDepth = other.MaxDepth;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            ResultType = (global::BELNEZA.WellTopWrapper.EditWellTopResult.Types.ResultType) input.ReadEnum();
+            break;
+          }
+          case 21: {
+            MinDepth = input.ReadFloat();
+            break;
+          }
+          case 29: {
+            MaxDepth = input.ReadFloat();
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the EditWellTopResult message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static class Types {
+      public enum ResultType {
+        [pbr::OriginalName("InvalidType")] InvalidType = 0,
+        [pbr::OriginalName("DomainError")] DomainError = 1,
+        [pbr::OriginalName("EditRangeError")] EditRangeError = 2,
+        [pbr::OriginalName("EditResultOk")] EditResultOk = 3,
+      }
+
+    }
+    #endregion
+
+  }
+
   #endregion
 
 }

@@ -17,6 +17,11 @@ namespace BELNEZA.Tests {
     static readonly JsonFormatter Formatter = new JsonFormatter(JsonFormatter.Settings.Default.WithTypeRegistry(Registry));
     static readonly JsonParser Parser = new JsonParser(JsonParser.Settings.Default.WithTypeRegistry(Registry));
 
+    /// <summary>Unpacks an Any detail to the class its type URL names, through the registry as JSON does.</summary>
+    public static IMessage Unpack(Google.Protobuf.WellKnownTypes.Any detail) {
+      return Registry.Find(Google.Protobuf.WellKnownTypes.Any.GetTypeName(detail.TypeUrl)).Parser.ParseFrom(detail.Value);
+    }
+
     /// <summary>Checks every way back to an equal message and returns the JSON, for the caller's own checks.</summary>
     public static string Check<T>(T message) where T : IMessage<T> {
       var read = (T) message.Descriptor.Parser.ParseFrom(message.ToByteArray());
