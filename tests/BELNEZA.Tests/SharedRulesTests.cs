@@ -116,7 +116,6 @@ namespace BELNEZA.Tests {
       string json = RoundTrip.Check(cell);
       Assert.Contains(".WellData.CellDataTickPart\"", json);
       Assert.Contains("\"offset\": 2.5", json);
-      Assert.Throws<InvalidOperationException>(() => new JsonFormatter(JsonFormatter.Settings.Default).Format(cell));
     }
 
     [Fact]

@@ -55,7 +55,9 @@ namespace BELNEZA.Tests {
       var tops = new PropertyWellTops { SrcInfo = new ColumnDataSource { TableName = "tops" }, GlobalProp = global, PropWelltops = { defaultTop } };
 
       string json = RoundTrip.Check(tops);
+      Assert.Contains("\"horzLine\": \"BlackColor\"", json);
       Assert.Contains("\"interWellLine\": \"WhiteColor\"", json);
+      Assert.Contains("\"subLabel\": \"BlackColor\"", json);
       Assert.Contains("\"label\": \"AsTemplate\"", json);
       Assert.Contains("\"fillRange\": \"WhiteColor\"", json);
       Assert.Contains("\"vertPos\": \"BotLine\"", json);
