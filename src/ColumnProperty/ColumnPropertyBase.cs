@@ -738,17 +738,24 @@ namespace BELNEZA.ColumnProperty {
       if (other.HasShowSplitLine()) {
         ShowSplitLine = other.ShowSplitLine;
       }
-      // The oneof follows the last writer. A set case in other replaces whatever case this
-      // instance held, and an empty case in other leaves this one untouched.
+      // The oneof follows the last writer. A set case in other replaces a different case this
+      // instance held, the same message case is merged into, and an empty case in other leaves
+      // this one untouched.
       switch (other.CompositePropCase) {
         case CompositePropOneofCase.ShowLappedSplitLine:
           ShowLappedSplitLine = other.ShowLappedSplitLine;
           break;
         case CompositePropOneofCase.ComboHeadProp:
-          ComboHeadProp = other.ComboHeadProp;
+          if (ComboHeadProp == null) {
+            ComboHeadProp = new global::BELNEZA.ColumnProperty.ComboHeadProp();
+          }
+          ComboHeadProp.MergeFrom(other.ComboHeadProp);
           break;
         case CompositePropOneofCase.ComboLapHeadProp:
-          ComboLapHeadProp = other.ComboLapHeadProp;
+          if (ComboLapHeadProp == null) {
+            ComboLapHeadProp = new global::BELNEZA.ColumnProperty.ComboLapHeadProp();
+          }
+          ComboLapHeadProp.MergeFrom(other.ComboLapHeadProp);
           break;
       }
 
