@@ -1345,25 +1345,29 @@ namespace BELNEZA.ColumnProperty {
       if (other.HasPointfillColor()) {
         PointfillColor = other.PointfillColor;
       }
-      // The active fill case is handled after all other fields. Unlike the sub-message fields
-      // above, it stores the same instance as the source and does not merge into it. A later
-      // change to that sub-message through either object shows up in both. Any fill case already
-      // held here is dropped, even one of the same kind.
+      // The active fill case is handled after all other fields. Like the sub-message fields
+      // above, it merges into a local instance, created empty when this side holds no fill of the
+      // same kind. A fill of a different case already held here is dropped.
       switch (other.FillInfoCase) {
         case FillInfoOneofCase.Frame:
-          Frame = other.Frame;
+          if (Frame == null) { Frame = new global::BELNEZA.ColumnProperty.FrameFill(); }
+          Frame.MergeFrom(other.Frame);
           break;
         case FillInfoOneofCase.Threshold:
-          Threshold = other.Threshold;
+          if (Threshold == null) { Threshold = new global::BELNEZA.ColumnProperty.ThresholdFill(); }
+          Threshold.MergeFrom(other.Threshold);
           break;
         case FillInfoOneofCase.Range:
-          Range = other.Range;
+          if (Range == null) { Range = new global::BELNEZA.ColumnProperty.RangeFill(); }
+          Range.MergeFrom(other.Range);
           break;
         case FillInfoOneofCase.RelateCurve:
-          RelateCurve = other.RelateCurve;
+          if (RelateCurve == null) { RelateCurve = new global::BELNEZA.ColumnProperty.RelateCurveFill(); }
+          RelateCurve.MergeFrom(other.RelateCurve);
           break;
         case FillInfoOneofCase.Layer:
-          Layer = other.Layer;
+          if (Layer == null) { Layer = new global::BELNEZA.ColumnProperty.DepthRangeFill(); }
+          Layer.MergeFrom(other.Layer);
           break;
       }
 
