@@ -245,10 +245,10 @@ namespace BELNEZA.ColumnProperty {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasShow()) hash ^= Show.GetHashCode();
-      if (HasProName()) hash ^= ProName.GetHashCode();
-      if (HasProCode()) hash ^= ProCode.GetHashCode();
-      if (HasProColor()) hash ^= ProColor.GetHashCode();
+      if (Show != false) hash ^= Show.GetHashCode();
+      if (ProName.Length != 0) hash ^= ProName.GetHashCode();
+      if (ProCode.Length != 0) hash ^= ProCode.GetHashCode();
+      if (ProColor != 0) hash ^= ProColor.GetHashCode();
       return hash;
     }
 
