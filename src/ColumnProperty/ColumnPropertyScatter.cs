@@ -1640,25 +1640,39 @@ namespace BELNEZA.ColumnProperty {
         }
         Invaldeal.MergeFrom(other.Invaldeal);
       }
-      // Unlike the other message fields, the oneof member is neither merged nor cloned. The
-      // instance held by other is assigned as is, so afterwards both messages refer to the same
-      // object and an edit through one shows in the other. When other's case is None, the current
-      // choice here is left untouched.
+      // Like the other message fields, the oneof member is merged into this message's own
+      // instance. When a different member is active here, a new empty instance replaces it first.
+      // When other's case is None, the current choice here is left untouched.
       switch (other.FillInfoCase) {
         case FillInfoOneofCase.Frame:
-          Frame = other.Frame;
+          if (Frame == null) {
+            Frame = new global::BELNEZA.ColumnProperty.ColumnPropertyScatter.Types.FrameFill();
+          }
+          Frame.MergeFrom(other.Frame);
           break;
         case FillInfoOneofCase.Threshold:
-          Threshold = other.Threshold;
+          if (Threshold == null) {
+            Threshold = new global::BELNEZA.ColumnProperty.ColumnPropertyScatter.Types.ThresholdFill();
+          }
+          Threshold.MergeFrom(other.Threshold);
           break;
         case FillInfoOneofCase.Range:
-          Range = other.Range;
+          if (Range == null) {
+            Range = new global::BELNEZA.ColumnProperty.ColumnPropertyScatter.Types.RangeFill();
+          }
+          Range.MergeFrom(other.Range);
           break;
         case FillInfoOneofCase.RelateCurve:
-          RelateCurve = other.RelateCurve;
+          if (RelateCurve == null) {
+            RelateCurve = new global::BELNEZA.ColumnProperty.ColumnPropertyScatter.Types.RelateCurveFill();
+          }
+          RelateCurve.MergeFrom(other.RelateCurve);
           break;
         case FillInfoOneofCase.Layer:
-          Layer = other.Layer;
+          if (Layer == null) {
+            Layer = new global::BELNEZA.ColumnProperty.ColumnPropertyScatter.Types.DepthRangeFill();
+          }
+          Layer.MergeFrom(other.Layer);
           break;
       }
     }
