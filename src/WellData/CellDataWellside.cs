@@ -346,16 +346,16 @@ namespace BELNEZA.WellData {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      // Starts at 1 and XORs in present fields only. A record with nothing set hashes to 1.
+      // Starts at 1 and XORs in non-default fields only. A record with only default values hashes to 1.
       int hash = 1;
-      if (HasIndex()) hash ^= Index.GetHashCode();
-      if (HasLith()) hash ^= Lith.GetHashCode();
-      if (HasColorCode()) hash ^= ColorCode.GetHashCode();
-      if (HasOilLevel()) hash ^= OilLevel.GetHashCode();
-      if (HasColorName()) hash ^= ColorName.GetHashCode();
-      if (HasColor()) hash ^= Color.GetHashCode();
+      if (Index.Length != 0) hash ^= Index.GetHashCode();
+      if (Lith.Length != 0) hash ^= Lith.GetHashCode();
+      if (ColorCode.Length != 0) hash ^= ColorCode.GetHashCode();
+      if (OilLevel.Length != 0) hash ^= OilLevel.GetHashCode();
+      if (ColorName.Length != 0) hash ^= ColorName.GetHashCode();
+      if (Color != 0) hash ^= Color.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
-      if (HasHOffset()) hash ^= HOffset.GetHashCode();
+      if (HOffset != 0F) hash ^= HOffset.GetHashCode();
       return hash;
     }
 
