@@ -386,13 +386,13 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasWellName()) hash ^= WellName.GetHashCode();
-      if (HasStartCurveName()) hash ^= StartCurveName.GetHashCode();
-      if (HasEndCurveName()) hash ^= EndCurveName.GetHashCode();
-      if (HasDStartDepth()) hash ^= DStartDepth.GetHashCode();
-      if (HasDEndDepth()) hash ^= DEndDepth.GetHashCode();
-      if (HasDDepthInterval()) hash ^= DDepthInterval.GetHashCode();
-      if (HasDAreaConvergence()) hash ^= DAreaConvergence.GetHashCode();
+      if (WellName.Length != 0) hash ^= WellName.GetHashCode();
+      if (StartCurveName.Length != 0) hash ^= StartCurveName.GetHashCode();
+      if (EndCurveName.Length != 0) hash ^= EndCurveName.GetHashCode();
+      if (DStartDepth != 0D) hash ^= DStartDepth.GetHashCode();
+      if (DEndDepth != 0D) hash ^= DEndDepth.GetHashCode();
+      if (DDepthInterval != 0D) hash ^= DDepthInterval.GetHashCode();
+      if (DAreaConvergence != 0D) hash ^= DAreaConvergence.GetHashCode();
       return hash;
     }
 
