@@ -357,14 +357,14 @@ namespace BELNEZA {
     public override int GetHashCode() {
       // Starts from 1 and XORs in the hash of each present field; absent fields add nothing.
       int hash = 1;
-      if (HasType()) hash ^= Type.GetHashCode();
-      if (HasName()) hash ^= Name.GetHashCode();
-      if (HasContent()) hash ^= Content.GetHashCode();
+      if (Type.Length != 0) hash ^= Type.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (Content.Length != 0) hash ^= Content.GetHashCode();
       if (HasColIndex()) hash ^= ColIndex.GetHashCode();
       if (HasDepth()) hash ^= Depth.GetHashCode();
       if (HasHPos()) hash ^= HPos.GetHashCode();
       if (HasLRRatio()) hash ^= LRRatio.GetHashCode();
-      if (HasDbguid()) hash ^= Dbguid.GetHashCode();
+      if (Dbguid.Length != 0) hash ^= Dbguid.GetHashCode();
       return hash;
     }
 
@@ -815,7 +815,7 @@ namespace BELNEZA {
       int hash = 1;
       if (data_ != null) hash ^= Data.GetHashCode();
       if (prop_ != null) hash ^= Prop.GetHashCode();
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       return hash;
     }
 

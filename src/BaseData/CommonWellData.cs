@@ -155,8 +155,8 @@ namespace BELNEZA.BaseData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
-      if (HasWellName()) hash ^= WellName.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
+      if (WellName.Length != 0) hash ^= WellName.GetHashCode();
       return hash;
     }
 

@@ -281,7 +281,7 @@ namespace BELNEZA.ColumnProperty {
       if (HasShowScale()) hash ^= ShowScale.GetHashCode();
       if (HasUseMultiHead()) hash ^= UseMultiHead.GetHashCode();
       if (HasShowUnit()) hash ^= ShowUnit.GetHashCode();
-      if (HasUnit()) hash ^= Unit.GetHashCode();
+      if (Unit.Length != 0) hash ^= Unit.GetHashCode();
       if (HasScale()) hash ^= Scale.GetHashCode();
       return hash;
     }

@@ -526,7 +526,7 @@ namespace BELNEZA.ColumnProperty {
       int hash = 1;
       if (dataSource_ != null) hash ^= DataSource.GetHashCode();
       // Optional scalars contribute only when marked present, which mirrors what WriteTo emits.
-      if (HasColName()) hash ^= ColName.GetHashCode();
+      if (ColName.Length != 0) hash ^= ColName.GetHashCode();
       if (HasDirection()) hash ^= Direction.GetHashCode();
       if (ftInfo_ != null) hash ^= FtInfo.GetHashCode();
       if (HasWidth()) hash ^= Width.GetHashCode();
@@ -538,7 +538,7 @@ namespace BELNEZA.ColumnProperty {
       if (compositePropCase_ == CompositePropOneofCase.ComboLapHeadProp) hash ^= ComboLapHeadProp.GetHashCode();
       if (detail_ != null) hash ^= Detail.GetHashCode();
       hash ^= extends_.GetHashCode();
-      if (HasTempId()) hash ^= TempId.GetHashCode();
+      if (TempId.Length != 0) hash ^= TempId.GetHashCode();
       if (HasTemplateModifyType()) hash ^= TemplateModifyType.GetHashCode();
       if (HasShowSplitLine()) hash ^= ShowSplitLine.GetHashCode();
       // Mixing in the case number separates an explicit false ShowLappedSplitLine (case 9) from an

@@ -206,8 +206,8 @@ namespace BELNEZA.ColumnProperty {
       if (HasTickType()) hash ^= TickType.GetHashCode();
       if (HasLeft()) hash ^= Left.GetHashCode();
       if (HasRight()) hash ^= Right.GetHashCode();
-      if (HasLeftStr()) hash ^= LeftStr.GetHashCode();
-      if (HasRightStr()) hash ^= RightStr.GetHashCode();
+      if (LeftStr.Length != 0) hash ^= LeftStr.GetHashCode();
+      if (RightStr.Length != 0) hash ^= RightStr.GetHashCode();
       return hash;
     }
 

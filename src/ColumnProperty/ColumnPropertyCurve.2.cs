@@ -177,7 +177,7 @@ namespace BELNEZA.ColumnProperty {
       int hash = 1;
       if (HasBortype()) hash ^= Bortype.GetHashCode();
       if (HasThreshold()) hash ^= Threshold.GetHashCode();
-      if (HasCurveName()) hash ^= CurveName.GetHashCode();
+      if (CurveName.Length != 0) hash ^= CurveName.GetHashCode();
       return hash;
     }
 
@@ -451,7 +451,7 @@ namespace BELNEZA.ColumnProperty {
       if (colorFill_ != null) hash ^= ColorFill.GetHashCode();
       if (HasUseSymbol()) hash ^= UseSymbol.GetHashCode();
       if (symbolFill_ != null) hash ^= SymbolFill.GetHashCode();
-      if (HasColorBarName()) hash ^= ColorBarName.GetHashCode();
+      if (ColorBarName.Length != 0) hash ^= ColorBarName.GetHashCode();
       return hash;
     }
 

@@ -958,7 +958,7 @@ namespace BELNEZA.ColumnProperty {
       // hashes to 1 ^ 0 = 1. XOR is order-independent, so two fields with equal hashes cancel each
       // other out.
       int hash = 1;
-      if (HasUnitName()) hash ^= UnitName.GetHashCode();
+      if (UnitName.Length != 0) hash ^= UnitName.GetHashCode();
       if (HasShowUnit()) hash ^= ShowUnit.GetHashCode();
       if (tickInfo_ != null) hash ^= TickInfo.GetHashCode();
       if (gridLineInfo_ != null) hash ^= GridLineInfo.GetHashCode();
@@ -1828,13 +1828,11 @@ namespace BELNEZA.ColumnProperty {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetHashCode() {
           int hash = 1;
-          if (HasProperty()) hash ^= Property.GetHashCode();
-          // Clr is hashed only when present. A color explicitly set to 0 therefore hashes
-          // differently from an unset one, even though the two compare equal.
+          if (Property.Length != 0) hash ^= Property.GetHashCode();
           if (HasClr()) hash ^= Clr.GetHashCode();
           if (HasPointType()) hash ^= PointType.GetHashCode();
           if (HasPointSize()) hash ^= PointSize.GetHashCode();
-          if (HasTypeCode()) hash ^= TypeCode.GetHashCode();
+          if (TypeCode.Length != 0) hash ^= TypeCode.GetHashCode();
           return hash;
         }
 

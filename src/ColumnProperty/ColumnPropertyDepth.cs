@@ -479,7 +479,7 @@ namespace BELNEZA.ColumnProperty {
       if (HasShowScale()) hash ^= ShowScale.GetHashCode();
       if (HasUseMultiHead()) hash ^= UseMultiHead.GetHashCode();
       if (HasShowUnit()) hash ^= ShowUnit.GetHashCode();
-      if (HasUnit()) hash ^= Unit.GetHashCode();
+      if (Unit.Length != 0) hash ^= Unit.GetHashCode();
       if (HasSmartCalInterval()) hash ^= SmartCalInterval.GetHashCode();
       if (HasMainLabelDepthType()) hash ^= MainLabelDepthType.GetHashCode();
       if (HasViceLabelDepthType()) hash ^= ViceLabelDepthType.GetHashCode();

@@ -667,7 +667,7 @@ namespace BELNEZA.ColumnProperty {
       hash ^= tadpoleInfo_.GetHashCode();
       if (source_ != null) hash ^= Source.GetHashCode();
       if (HasUseTrue()) hash ^= UseTrue.GetHashCode();
-      if (HasColID()) hash ^= ColID.GetHashCode();
+      if (ColID.Length != 0) hash ^= ColID.GetHashCode();
       return hash;
     }
 

@@ -1033,7 +1033,7 @@ namespace BELNEZA.ColumnProperty {
       if (HasPositon()) hash ^= Positon.GetHashCode();
       if (source_ != null) hash ^= Source.GetHashCode();
       if (HasUseTrue()) hash ^= UseTrue.GetHashCode();
-      if (HasColID()) hash ^= ColID.GetHashCode();
+      if (ColID.Length != 0) hash ^= ColID.GetHashCode();
       return hash;
     }
 

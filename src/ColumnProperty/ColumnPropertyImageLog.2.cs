@@ -998,8 +998,8 @@ namespace BELNEZA.ColumnProperty {
     }
 
     /// <summary>
-    /// Combines field hashes with XOR, starting from 1. Scalars and strings contribute only when
-    /// marked present, and nested messages only when non-null.
+    /// Combines field hashes with XOR, starting from 1. Scalars contribute only when marked present,
+    /// strings only when non-empty, and nested messages only when non-null.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
@@ -1010,7 +1010,7 @@ namespace BELNEZA.ColumnProperty {
         __h ^= Leftval.GetHashCode();
       if (HasRightval())
         __h ^= Rightval.GetHashCode();
-      if (HasColortype())
+      if (Colortype.Length != 0)
         __h ^= Colortype.GetHashCode();
       __h ^= colorList_.GetHashCode();
       if (HasRevertColor())
@@ -1047,7 +1047,7 @@ namespace BELNEZA.ColumnProperty {
         __h ^= Fitting.GetHashCode();
       if (HasFitnum())
         __h ^= Fitnum.GetHashCode();
-      if (HasColID())
+      if (ColID.Length != 0)
         __h ^= ColID.GetHashCode();
       if (HasSectpos())
         __h ^= Sectpos.GetHashCode();

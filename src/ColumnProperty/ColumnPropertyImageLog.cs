@@ -275,11 +275,11 @@ namespace BELNEZA.ColumnProperty {
       int hash = 1;
       // Only fields whose presence bit is set are mixed into the hash.
       if (HasDatatyp()) hash ^= Datatyp.GetHashCode();
-      if (HasFileOrigin()) hash ^= FileOrigin.GetHashCode();
+      if (FileOrigin.Length != 0) hash ^= FileOrigin.GetHashCode();
       if (HasDim()) hash ^= Dim.GetHashCode();
-      if (HasPath()) hash ^= Path.GetHashCode();
-      if (HasFileAz()) hash ^= FileAz.GetHashCode();
-      if (HasFileCal()) hash ^= FileCal.GetHashCode();
+      if (Path.Length != 0) hash ^= Path.GetHashCode();
+      if (FileAz.Length != 0) hash ^= FileAz.GetHashCode();
+      if (FileCal.Length != 0) hash ^= FileCal.GetHashCode();
       return hash;
     }
 

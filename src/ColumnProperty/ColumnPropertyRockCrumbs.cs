@@ -202,7 +202,7 @@ namespace BELNEZA.ColumnProperty {
     public override int GetHashCode() {
       int hash = 1;
       if (lineStyle_ != null) hash ^= LineStyle.GetHashCode();
-      if (HasUnitName()) hash ^= UnitName.GetHashCode();
+      if (UnitName.Length != 0) hash ^= UnitName.GetHashCode();
       if (HasShowUnit()) hash ^= ShowUnit.GetHashCode();
       if (HasShowLithColor()) hash ^= ShowLithColor.GetHashCode();
       return hash;

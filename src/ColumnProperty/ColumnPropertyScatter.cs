@@ -1196,7 +1196,7 @@ namespace BELNEZA.ColumnProperty {
       if (headLabel_ != null) hash ^= HeadLabel.GetHashCode();
       if (gridLineInfo_ != null) hash ^= GridLineInfo.GetHashCode();
       if (HasSegmentType()) hash ^= SegmentType.GetHashCode();
-      if (HasUnit()) hash ^= Unit.GetHashCode();
+      if (Unit.Length != 0) hash ^= Unit.GetHashCode();
       if (HasShowUnit()) hash ^= ShowUnit.GetHashCode();
       if (tickInfo_ != null) hash ^= TickInfo.GetHashCode();
       if (HasRenderType()) hash ^= RenderType.GetHashCode();
@@ -2124,7 +2124,7 @@ namespace BELNEZA.ColumnProperty {
           int hash = 1;
           if (HasBortype()) hash ^= Bortype.GetHashCode();
           if (HasThreshold()) hash ^= Threshold.GetHashCode();
-          if (HasCurveName()) hash ^= CurveName.GetHashCode();
+          if (CurveName.Length != 0) hash ^= CurveName.GetHashCode();
           return hash;
         }
 
@@ -2387,7 +2387,7 @@ namespace BELNEZA.ColumnProperty {
           if (colorFill_ != null) hash ^= ColorFill.GetHashCode();
           if (HasUseSymbol()) hash ^= UseSymbol.GetHashCode();
           if (symbolFill_ != null) hash ^= SymbolFill.GetHashCode();
-          if (HasColorBarName()) hash ^= ColorBarName.GetHashCode();
+          if (ColorBarName.Length != 0) hash ^= ColorBarName.GetHashCode();
           return hash;
         }
 

@@ -747,9 +747,9 @@ namespace BELNEZA.ColumnProperty {
       if (HasOilcolor()) hash ^= Oilcolor.GetHashCode();
       if (HasGascolor()) hash ^= Gascolor.GetHashCode();
       if (HasWatercolor()) hash ^= Watercolor.GetHashCode();
-      if (HasOiluint()) hash ^= Oiluint.GetHashCode();
-      if (HasGasuint()) hash ^= Gasuint.GetHashCode();
-      if (HasWaterunit()) hash ^= Waterunit.GetHashCode();
+      if (Oiluint.Length != 0) hash ^= Oiluint.GetHashCode();
+      if (Gasuint.Length != 0) hash ^= Gasuint.GetHashCode();
+      if (Waterunit.Length != 0) hash ^= Waterunit.GetHashCode();
       if (HasShowlabel()) hash ^= Showlabel.GetHashCode();
       if (HasShowunit()) hash ^= Showunit.GetHashCode();
       if (HasRadius()) hash ^= Radius.GetHashCode();

@@ -403,7 +403,7 @@ namespace BELNEZA.ColumnProperty {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasColorCode()) hash ^= ColorCode.GetHashCode();
+      if (ColorCode.Length != 0) hash ^= ColorCode.GetHashCode();
       if (HasColor()) hash ^= Color.GetHashCode();
       return hash;
     }

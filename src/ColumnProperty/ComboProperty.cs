@@ -211,7 +211,7 @@ namespace BELNEZA.ColumnProperty {
     public override int GetHashCode() {
       int hash = 1;
       // Only fields marked as set are mixed in. Field order does not matter because XOR commutes.
-      if (HasComboName()) hash ^= ComboName.GetHashCode();
+      if (ComboName.Length != 0) hash ^= ComboName.GetHashCode();
       if (HasPlacePercent()) hash ^= PlacePercent.GetHashCode();
       if (HasComboIsUp()) hash ^= ComboIsUp.GetHashCode();
       if (HasShowSplitline()) hash ^= ShowSplitline.GetHashCode();

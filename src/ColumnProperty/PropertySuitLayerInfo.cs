@@ -310,12 +310,12 @@ namespace BELNEZA.ColumnProperty {
     public override int GetHashCode() {
       // Only present fields contribute, combined by XOR starting from 1.
       int hash = 1;
-      if (HasLayerName()) hash ^= LayerName.GetHashCode();
-      if (HasPropId()) hash ^= PropId.GetHashCode();
+      if (LayerName.Length != 0) hash ^= LayerName.GetHashCode();
+      if (PropId.Length != 0) hash ^= PropId.GetHashCode();
       if (line_ != null) hash ^= Line.GetHashCode();
       if (interWellLine_ != null) hash ^= InterWellLine.GetHashCode();
       if (HasFillColor()) hash ^= FillColor.GetHashCode();
-      if (HasSymbolName()) hash ^= SymbolName.GetHashCode();
+      if (SymbolName.Length != 0) hash ^= SymbolName.GetHashCode();
       if (ft_ != null) hash ^= Ft.GetHashCode();
       if (HasRelationStyle()) hash ^= RelationStyle.GetHashCode();
       return hash;

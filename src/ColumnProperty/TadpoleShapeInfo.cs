@@ -187,7 +187,7 @@ namespace BELNEZA.ColumnProperty {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName()) hash ^= Name.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (HasColor()) hash ^= Color.GetHashCode();
       if (HasShowAsLegend()) hash ^= ShowAsLegend.GetHashCode();
       return hash;
@@ -458,8 +458,8 @@ namespace BELNEZA.ColumnProperty {
     public override int GetHashCode() {
       int hash = 1;
       if (HasUseFile()) hash ^= UseFile.GetHashCode();
-      if (HasPath()) hash ^= Path.GetHashCode();
-      if (HasDippath()) hash ^= Dippath.GetHashCode();
+      if (Path.Length != 0) hash ^= Path.GetHashCode();
+      if (Dippath.Length != 0) hash ^= Dippath.GetHashCode();
       return hash;
     }
 

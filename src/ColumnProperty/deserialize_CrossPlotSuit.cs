@@ -287,11 +287,11 @@ namespace BELNEZA.ColumnProperty
         {
             int hash = 1;
             // Only fields whose presence bit is set contribute to the hash.
-            if (HasProperty()) hash ^= Property.GetHashCode();
+            if (Property.Length != 0) hash ^= Property.GetHashCode();
             if (HasClr()) hash ^= Clr.GetHashCode();
             if (HasPointType()) hash ^= PointType.GetHashCode();
             if (HasPointSize()) hash ^= PointSize.GetHashCode();
-            if (HasTypeCode()) hash ^= TypeCode.GetHashCode();
+            if (TypeCode.Length != 0) hash ^= TypeCode.GetHashCode();
             return hash;
         }
 

@@ -334,7 +334,7 @@ namespace BELNEZA.Ghost {
       if (HasShowTickName()) hash ^= ShowTickName.GetHashCode();
       if (HasTop()) hash ^= Top.GetHashCode();
       if (HasBottom()) hash ^= Bottom.GetHashCode();
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
       return hash;
     }
 

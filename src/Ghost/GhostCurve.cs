@@ -305,7 +305,7 @@ namespace BELNEZA.Ghost {
           if (HasBot()) hash ^= Bot.GetHashCode();
           if (curvesX_ != null) hash ^= CurvesX.GetHashCode();
           if (curvesY_ != null) hash ^= CurvesY.GetHashCode();
-          if (HasName()) hash ^= Name.GetHashCode();
+          if (Name.Length != 0) hash ^= Name.GetHashCode();
           return hash;
       }
 
@@ -566,7 +566,7 @@ namespace BELNEZA.Ghost {
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public override int GetHashCode() {
           int hash = 1;
-          if (HasWellName()) hash ^= WellName.GetHashCode();
+          if (WellName.Length != 0) hash ^= WellName.GetHashCode();
           hash ^= ghostCurves_.GetHashCode();
           return hash;
       }

@@ -192,7 +192,7 @@ namespace BELNEZA.Ghost {
       if (HasLeft()) hash ^= Left.GetHashCode();
       if (HasRight()) hash ^= Right.GetHashCode();
       if (HasFy()) hash ^= Fy.GetHashCode();
-      if (HasTopName()) hash ^= TopName.GetHashCode();
+      if (TopName.Length != 0) hash ^= TopName.GetHashCode();
       return hash;
     }
 
@@ -713,7 +713,7 @@ namespace BELNEZA.Ghost {
       if (HasRight()) hash ^= Right.GetHashCode();
       if (HasTop()) hash ^= Top.GetHashCode();
       if (HasBot()) hash ^= Bot.GetHashCode();
-      if (HasName()) hash ^= Name.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (mainTickY_ != null) hash ^= MainTickY.GetHashCode();
       if (subTickY_ != null) hash ^= SubTickY.GetHashCode();
       if (mainTickLabel_ != null) hash ^= MainTickLabel.GetHashCode();

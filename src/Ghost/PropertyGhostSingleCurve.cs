@@ -127,7 +127,7 @@ namespace BELNEZA.Ghost {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasCurveName()) hash ^= CurveName.GetHashCode();
+      if (CurveName.Length != 0) hash ^= CurveName.GetHashCode();
       if (curveInfo_ != null) hash ^= CurveInfo.GetHashCode();
       return hash;
     }

@@ -212,7 +212,7 @@ namespace BELNEZA.Rendering {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName()) hash ^= Name.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
       if (HasSize()) hash ^= Size.GetHashCode();
       if (HasColor()) hash ^= Color.GetHashCode();
       return hash;
@@ -963,7 +963,7 @@ namespace BELNEZA.Rendering {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasSymbolName()) hash ^= SymbolName.GetHashCode();
+      if (SymbolName.Length != 0) hash ^= SymbolName.GetHashCode();
       if (HasColor()) hash ^= Color.GetHashCode();
       return hash;
     }
@@ -1130,7 +1130,7 @@ namespace BELNEZA.Rendering {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName()) hash ^= Name.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
       hash ^= colors_.GetHashCode();
       return hash;
     }

@@ -269,7 +269,7 @@ namespace BELNEZA.WellData {
       if (HasColTypeid()) hash ^= ColTypeid.GetHashCode();
       if (HasTop()) hash ^= Top.GetHashCode();
       if (HasBottom()) hash ^= Bottom.GetHashCode();
-      if (HasTableName()) hash ^= TableName.GetHashCode();
+      if (TableName.Length != 0) hash ^= TableName.GetHashCode();
       if (HasWellDepthType()) hash ^= WellDepthType.GetHashCode();
       return hash;
     }

@@ -183,8 +183,8 @@ namespace BELNEZA.WellData {
       int hash = 1;
       // Only fields marked present feed the hash. XOR makes the result independent of the order in
       // which fields are combined.
-      if (HasLabel()) hash ^= Label.GetHashCode();
-      if (HasPictureData()) hash ^= PictureData.GetHashCode();
+      if (Label.Length != 0) hash ^= Label.GetHashCode();
+      if (PictureData.Length != 0) hash ^= PictureData.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       return hash;
     }

@@ -256,7 +256,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasDbid()) hash ^= Dbid.GetHashCode();
+      if (Dbid.Length != 0) hash ^= Dbid.GetHashCode();
       if (HasTop()) hash ^= Top.GetHashCode();
       if (HasBottom()) hash ^= Bottom.GetHashCode();
       if (detail_ != null) hash ^= Detail.GetHashCode();
@@ -756,8 +756,8 @@ namespace BELNEZA.WellData {
       int hash = 1;
       hash ^= datas_.GetHashCode();
       if (colInfo_ != null) hash ^= ColInfo.GetHashCode();
-      if (HasColDisplayLabel()) hash ^= ColDisplayLabel.GetHashCode();
-      if (HasColGuid()) hash ^= ColGuid.GetHashCode();
+      if (ColDisplayLabel.Length != 0) hash ^= ColDisplayLabel.GetHashCode();
+      if (ColGuid.Length != 0) hash ^= ColGuid.GetHashCode();
       return hash;
     }
 

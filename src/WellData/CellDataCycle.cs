@@ -156,7 +156,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasCycletype()) hash ^= Cycletype.GetHashCode();
+      if (Cycletype.Length != 0) hash ^= Cycletype.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       return hash;
     }

@@ -194,7 +194,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasText()) hash ^= Text.GetHashCode();
+      if (Text.Length != 0) hash ^= Text.GetHashCode();
       if (HasOffset()) hash ^= Offset.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       return hash;

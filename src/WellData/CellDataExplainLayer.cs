@@ -243,9 +243,9 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       int hash = 1;
       if (HasNum()) hash ^= Num.GetHashCode();
-      if (HasConclusion()) hash ^= Conclusion.GetHashCode();
+      if (Conclusion.Length != 0) hash ^= Conclusion.GetHashCode();
       if (HasClr()) hash ^= Clr.GetHashCode();
-      if (HasConclutionId()) hash ^= ConclutionId.GetHashCode();
+      if (ConclutionId.Length != 0) hash ^= ConclutionId.GetHashCode();
       return hash;
     }
 

@@ -246,10 +246,10 @@ public sealed class CellDataFluor : pb::IMessage<CellDataFluor> {
   public override int GetHashCode() {
     int hash = 1;
     // Only present fields are XORed into the seed of 1.
-    if (HasGrade()) hash ^= Grade.GetHashCode();
-    if (HasColorCode()) hash ^= ColorCode.GetHashCode();
+    if (Grade.Length != 0) hash ^= Grade.GetHashCode();
+    if (ColorCode.Length != 0) hash ^= ColorCode.GetHashCode();
     if (HasArea()) hash ^= Area.GetHashCode();
-    if (HasColorName()) hash ^= ColorName.GetHashCode();
+    if (ColorName.Length != 0) hash ^= ColorName.GetHashCode();
     if (HasColor()) hash ^= Color.GetHashCode();
     if (property_ != null) hash ^= Property.GetHashCode();
     return hash;

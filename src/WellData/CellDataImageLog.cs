@@ -188,7 +188,7 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       int hash = 1;
       if (HasLength()) hash ^= Length.GetHashCode();
-      if (HasData()) hash ^= Data.GetHashCode();
+      if (Data.Length != 0) hash ^= Data.GetHashCode();
       return hash;
     }
 

@@ -149,7 +149,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasLabel()) hash ^= Label.GetHashCode();
+      if (Label.Length != 0) hash ^= Label.GetHashCode();
       hash ^= values_.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       hash ^= fields_.GetHashCode();

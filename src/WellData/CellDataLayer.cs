@@ -249,7 +249,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasLabel()) hash ^= Label.GetHashCode();
+      if (Label.Length != 0) hash ^= Label.GetHashCode();
       if (HasContractRelation()) hash ^= ContractRelation.GetHashCode();
       if (HasAmplitude()) hash ^= Amplitude.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();

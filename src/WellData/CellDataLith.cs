@@ -303,11 +303,11 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       int hash = 1;
       // Only fields marked present are mixed in, so an instance with nothing set hashes to 1.
-      if (HasLithName()) hash ^= LithName.GetHashCode();
-      if (HasColorNo()) hash ^= ColorNo.GetHashCode();
-      if (HasOilType()) hash ^= OilType.GetHashCode();
-      if (HasStructName()) hash ^= StructName.GetHashCode();
-      if (HasFossilName()) hash ^= FossilName.GetHashCode();
+      if (LithName.Length != 0) hash ^= LithName.GetHashCode();
+      if (ColorNo.Length != 0) hash ^= ColorNo.GetHashCode();
+      if (OilType.Length != 0) hash ^= OilType.GetHashCode();
+      if (StructName.Length != 0) hash ^= StructName.GetHashCode();
+      if (FossilName.Length != 0) hash ^= FossilName.GetHashCode();
       if (HasLithclr()) hash ^= Lithclr.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       return hash;

@@ -193,7 +193,7 @@ namespace BELNEZA.WellData {
       int hash = 1;
       // Only present fields are mixed in, so an empty instance hashes to 1.
       if (HasFp()) hash ^= Fp.GetHashCode();
-      if (HasPpointType()) hash ^= PpointType.GetHashCode();
+      if (PpointType.Length != 0) hash ^= PpointType.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       return hash;
     }

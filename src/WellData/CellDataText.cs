@@ -257,10 +257,10 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       // Starts at 1 and XORs in each present field, so a record with nothing set hashes to 1.
       int hash = 1;
-      if (HasLabel()) hash ^= Label.GetHashCode();
+      if (Label.Length != 0) hash ^= Label.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       if (HasBkclr()) hash ^= Bkclr.GetHashCode();
-      if (HasCfgCode()) hash ^= CfgCode.GetHashCode();
+      if (CfgCode.Length != 0) hash ^= CfgCode.GetHashCode();
       if (HasIsCfgCell()) hash ^= IsCfgCell.GetHashCode();
       return hash;
     }

@@ -254,7 +254,7 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       // Starts at 1 and XORs in present fields only. A record with nothing set hashes to 1.
       int hash = 1;
-      if (HasIndex()) hash ^= Index.GetHashCode();
+      if (Index.Length != 0) hash ^= Index.GetHashCode();
       if (HasLength()) hash ^= Length.GetHashCode();
       if (HasFootage()) hash ^= Footage.GetHashCode();
       if (HasPercent()) hash ^= Percent.GetHashCode();

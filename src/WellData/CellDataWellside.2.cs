@@ -321,11 +321,11 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       int hash = 1;
       // Only present fields contribute to the hash.
-      if (HasIndex()) hash ^= Index.GetHashCode();
-      if (HasLith()) hash ^= Lith.GetHashCode();
-      if (HasColorCode()) hash ^= ColorCode.GetHashCode();
-      if (HasOilLevel()) hash ^= OilLevel.GetHashCode();
-      if (HasColorName()) hash ^= ColorName.GetHashCode();
+      if (Index.Length != 0) hash ^= Index.GetHashCode();
+      if (Lith.Length != 0) hash ^= Lith.GetHashCode();
+      if (ColorCode.Length != 0) hash ^= ColorCode.GetHashCode();
+      if (OilLevel.Length != 0) hash ^= OilLevel.GetHashCode();
+      if (ColorName.Length != 0) hash ^= ColorName.GetHashCode();
       if (HasColor()) hash ^= Color.GetHashCode();
       if (property_ != null) hash ^= Property.GetHashCode();
       if (HasHOffset()) hash ^= HOffset.GetHashCode();

@@ -217,11 +217,11 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasTableName()) hash ^= TableName.GetHashCode();
-      if (HasFieldName()) hash ^= FieldName.GetHashCode();
+      if (TableName.Length != 0) hash ^= TableName.GetHashCode();
+      if (FieldName.Length != 0) hash ^= FieldName.GetHashCode();
       // Always hashed, even when empty, because the list has no presence bit.
       hash ^= fields_.GetHashCode();
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       return hash;
     }
 

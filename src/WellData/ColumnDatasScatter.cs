@@ -204,8 +204,8 @@ namespace BELNEZA.WellData {
       int hash = 1;
       if (datas_ != null) hash ^= Datas.GetHashCode();
       if (colInfo_ != null) hash ^= ColInfo.GetHashCode();
-      if (HasColDisplayLabel()) hash ^= ColDisplayLabel.GetHashCode();
-      if (HasUintName()) hash ^= UintName.GetHashCode();
+      if (ColDisplayLabel.Length != 0) hash ^= ColDisplayLabel.GetHashCode();
+      if (UintName.Length != 0) hash ^= UintName.GetHashCode();
       return hash;
     }
 

@@ -176,7 +176,7 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       int hash = 1;
       // Only fields marked present go into the hash, XOR-ed onto a starting value of 1.
-      if (HasCycleType()) hash ^= CycleType.GetHashCode();
+      if (CycleType.Length != 0) hash ^= CycleType.GetHashCode();
       if (HasClrSrc()) hash ^= ClrSrc.GetHashCode();
       if (HasClrDst()) hash ^= ClrDst.GetHashCode();
       return hash;

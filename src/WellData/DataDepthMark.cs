@@ -367,11 +367,10 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Sub-messages add to the hash only when non-null. The label adds only when its presence bit
-      // is set.
+      // Sub-messages add to the hash only when non-null. The label adds only when it is not empty.
       if (datas_ != null) hash ^= Datas.GetHashCode();
       if (colInfo_ != null) hash ^= ColInfo.GetHashCode();
-      if (HasColDisplayLabel()) hash ^= ColDisplayLabel.GetHashCode();
+      if (ColDisplayLabel.Length != 0) hash ^= ColDisplayLabel.GetHashCode();
       return hash;
     }
 

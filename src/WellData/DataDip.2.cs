@@ -583,7 +583,7 @@ namespace BELNEZA.WellData {
       int hash = 1;
       if (data_ != null) hash ^= Data.GetHashCode();
       if (colInfo_ != null) hash ^= ColInfo.GetHashCode();
-      if (HasColDisplay()) hash ^= ColDisplay.GetHashCode();
+      if (ColDisplay.Length != 0) hash ^= ColDisplay.GetHashCode();
       return hash;
     }
 

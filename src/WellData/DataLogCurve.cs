@@ -199,7 +199,7 @@ namespace BELNEZA.WellData {
       // A scalar adds to the hash only when its presence bit is set.
       if (HasMinValue()) hash ^= MinValue.GetHashCode();
       if (HasMaxValue()) hash ^= MaxValue.GetHashCode();
-      if (HasRealUnit()) hash ^= RealUnit.GetHashCode();
+      if (RealUnit.Length != 0) hash ^= RealUnit.GetHashCode();
       return hash;
     }
 
@@ -505,8 +505,8 @@ namespace BELNEZA.WellData {
       int hash = 1;
       if (datas_ != null) hash ^= Datas.GetHashCode();
       if (colInfo_ != null) hash ^= ColInfo.GetHashCode();
-      if (HasColDisplayLabel()) hash ^= ColDisplayLabel.GetHashCode();
-      if (HasUnitName()) hash ^= UnitName.GetHashCode();
+      if (ColDisplayLabel.Length != 0) hash ^= ColDisplayLabel.GetHashCode();
+      if (UnitName.Length != 0) hash ^= UnitName.GetHashCode();
       if (detail_ != null) hash ^= Detail.GetHashCode();
       return hash;
     }

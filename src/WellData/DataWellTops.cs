@@ -291,12 +291,12 @@ namespace BELNEZA.WellData {
       // The hash starts at 1 and XORs in the hash of each present field. Data is always mixed in,
       // whether empty or not.
       int hash = 1;
-      if (HasDid()) hash ^= Did.GetHashCode();
+      if (Did.Length != 0) hash ^= Did.GetHashCode();
       if (HasDepth()) hash ^= Depth.GetHashCode();
-      if (HasName()) hash ^= Name.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
       hash ^= Data.GetHashCode();
       if (HasTopType()) hash ^= TopType.GetHashCode();
-      if (HasPropId()) hash ^= PropId.GetHashCode();
+      if (PropId.Length != 0) hash ^= PropId.GetHashCode();
       return hash;
     }
 

@@ -280,7 +280,7 @@ namespace BELNEZA.WellData {
       // The hash starts at 1 and an unset field leaves it unchanged, so an empty record hashes to
       // 1.
       int hash = 1;
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       if (HasSrcType()) hash ^= SrcType.GetHashCode();
       if (HasDstType()) hash ^= DstType.GetHashCode();
       if (HasDepth()) hash ^= Depth.GetHashCode();

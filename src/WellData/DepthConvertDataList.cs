@@ -230,7 +230,7 @@ namespace BELNEZA.WellData {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasWellCode()) hash ^= WellCode.GetHashCode();
+    if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
     if (HasSrcType()) hash ^= SrcType.GetHashCode();
     if (HasDstType()) hash ^= DstType.GetHashCode();
     hash ^= depths_.GetHashCode();

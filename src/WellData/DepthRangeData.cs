@@ -498,10 +498,10 @@ namespace BELNEZA.WellData {
       int hash = 1;
       if (HasTopmd()) hash ^= Topmd.GetHashCode();
       if (HasBotmd()) hash ^= Botmd.GetHashCode();
-      if (HasGuid()) hash ^= Guid.GetHashCode();
-      if (HasConclision()) hash ^= Conclision.GetHashCode();
-      if (HasTableName()) hash ^= TableName.GetHashCode();
-      if (HasLayerName()) hash ^= LayerName.GetHashCode();
+      if (Guid.Length != 0) hash ^= Guid.GetHashCode();
+      if (Conclision.Length != 0) hash ^= Conclision.GetHashCode();
+      if (TableName.Length != 0) hash ^= TableName.GetHashCode();
+      if (LayerName.Length != 0) hash ^= LayerName.GetHashCode();
       if (HasIsUnit()) hash ^= IsUnit.GetHashCode();
       return hash;
     }

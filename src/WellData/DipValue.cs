@@ -810,7 +810,7 @@ namespace BELNEZA.WellData {
     public override int GetHashCode() {
       // Only present fields and a non-null extend contribute to the hash.
       int hash = 1;
-      if (HasDbid()) hash ^= Dbid.GetHashCode();
+      if (Dbid.Length != 0) hash ^= Dbid.GetHashCode();
       if (HasNumid()) hash ^= Numid.GetHashCode();
       if (HasDepth()) hash ^= Depth.GetHashCode();
       if (HasX()) hash ^= X.GetHashCode();
@@ -823,10 +823,10 @@ namespace BELNEZA.WellData {
       if (HasDptr()) hash ^= Dptr.GetHashCode();
       if (HasDpaz()) hash ^= Dpaz.GetHashCode();
       if (HasQualify()) hash ^= Qualify.GetHashCode();
-      if (HasType()) hash ^= Type.GetHashCode();
+      if (Type.Length != 0) hash ^= Type.GetHashCode();
       if (HasDoi()) hash ^= Doi.GetHashCode();
       if (HasCal()) hash ^= Cal.GetHashCode();
-      if (HasVersion()) hash ^= Version.GetHashCode();
+      if (Version.Length != 0) hash ^= Version.GetHashCode();
       if (HasAmpl()) hash ^= Ampl.GetHashCode();
       if (HasB()) hash ^= B.GetHashCode();
       if (extend_ != null) hash ^= Extend.GetHashCode();

@@ -288,12 +288,12 @@ namespace BELNEZA.WellData {
       // The hash starts at 1 and an unset field leaves it unchanged, so a record with nothing set
       // hashes to 1.
       int hash = 1;
-      if (HasDid()) hash ^= Did.GetHashCode();
+      if (Did.Length != 0) hash ^= Did.GetHashCode();
       if (HasType()) hash ^= Type.GetHashCode();
       if (HasMd()) hash ^= Md.GetHashCode();
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
-      if (HasTopName()) hash ^= TopName.GetHashCode();
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
+      if (TopName.Length != 0) hash ^= TopName.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       return hash;
     }
 

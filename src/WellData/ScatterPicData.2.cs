@@ -227,8 +227,8 @@ public sealed class ScatterPicData : pb::IMessage<ScatterPicData> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasWellCode()) hash ^= WellCode.GetHashCode();
-    if (HasTableName()) hash ^= TableName.GetHashCode();
+    if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
+    if (TableName.Length != 0) hash ^= TableName.GetHashCode();
     if (HasDepth()) hash ^= Depth.GetHashCode();
     hash ^= picDataLst_.GetHashCode();
     if (HasScatterPtX()) hash ^= ScatterPtX.GetHashCode();
@@ -514,7 +514,7 @@ public sealed class PicByteData : pb::IMessage<PicByteData> {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public override int GetHashCode() {
     int hash = 1;
-    if (HasPicData()) hash ^= PicData.GetHashCode();
+    if (PicData.Length != 0) hash ^= PicData.GetHashCode();
     if (HasWidthmm()) hash ^= Widthmm.GetHashCode();
     if (HasHeightmm()) hash ^= Heightmm.GetHashCode();
     return hash;

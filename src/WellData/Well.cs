@@ -236,8 +236,8 @@ namespace BELNEZA.WellData {
       int hash = 1;
       // Only present fields feed the hash. Because XOR does not depend on order, fields can be
       // combined in any sequence.
-      if (HasLayerName()) hash ^= LayerName.GetHashCode();
-      if (HasPropertyName()) hash ^= PropertyName.GetHashCode();
+      if (LayerName.Length != 0) hash ^= LayerName.GetHashCode();
+      if (PropertyName.Length != 0) hash ^= PropertyName.GetHashCode();
       if (HasType()) hash ^= Type.GetHashCode();
       if (ft_ != null) hash ^= Ft.GetHashCode();
       if (fillInfo_ != null) hash ^= FillInfo.GetHashCode();
@@ -768,7 +768,7 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasConclusion()) hash ^= Conclusion.GetHashCode();
+      if (Conclusion.Length != 0) hash ^= Conclusion.GetHashCode();
       if (HasDayfluid()) hash ^= Dayfluid.GetHashCode();
       if (HasDayoil()) hash ^= Dayoil.GetHashCode();
       if (HasDaygas()) hash ^= Daygas.GetHashCode();

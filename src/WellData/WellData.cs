@@ -824,8 +824,8 @@ namespace BELNEZA.WellData {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // Only a present WellCode adds to the hash.
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      // Only a non-empty WellCode adds to the hash.
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       hash ^= colType_.GetHashCode();
       hash ^= datas_.GetHashCode();
       return hash;

@@ -1052,7 +1052,7 @@ namespace BELNEZA.WellProperty {
       if (HasDefaultTemplate()) hash ^= DefaultTemplate.GetHashCode();
       if (HasDefaultDomainSetting()) hash ^= DefaultDomainSetting.GetHashCode();
       if (HasAdjustFont()) hash ^= AdjustFont.GetHashCode();
-      if (HasTmlID()) hash ^= TmlID.GetHashCode();
+      if (TmlID.Length != 0) hash ^= TmlID.GetHashCode();
       if (HasShowContent()) hash ^= ShowContent.GetHashCode();
       if (HasVisble()) hash ^= Visble.GetHashCode();
       if (HasUseglobalprop()) hash ^= Useglobalprop.GetHashCode();

@@ -328,8 +328,8 @@ namespace BELNEZA.WellProperty {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasName()) hash ^= Name.GetHashCode();
-      if (HasPropId()) hash ^= PropId.GetHashCode();
+      if (Name.Length != 0) hash ^= Name.GetHashCode();
+      if (PropId.Length != 0) hash ^= PropId.GetHashCode();
       if (label_ != null) hash ^= Label.GetHashCode();
       if (subLabel_ != null) hash ^= SubLabel.GetHashCode();
       if (horzLine_ != null) hash ^= HorzLine.GetHashCode();

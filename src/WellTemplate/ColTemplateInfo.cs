@@ -494,7 +494,7 @@ namespace BELNEZA.WellTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasTempId()) hash ^= TempId.GetHashCode();
+      if (TempId.Length != 0) hash ^= TempId.GetHashCode();
       if (prop_ != null) hash ^= Prop.GetHashCode();
       if (HasUpdateType()) hash ^= UpdateType.GetHashCode();
       return hash;
@@ -719,7 +719,7 @@ namespace BELNEZA.WellTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
       if (topNames_ != null) hash ^= TopNames.GetHashCode();
       if (globalProp_ != null) hash ^= GlobalProp.GetHashCode();
       return hash;

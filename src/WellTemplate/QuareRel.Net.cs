@@ -169,8 +169,8 @@ namespace BELNEZA.WellTemplate {
     public override int GetHashCode() {
       int hash = 1;
       // Only present fields are mixed in, so with nothing set the hash stays 1.
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
-      if (HasReleationTableName()) hash ^= ReleationTableName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
+      if (ReleationTableName.Length != 0) hash ^= ReleationTableName.GetHashCode();
       if (globalProp_ != null) hash ^= GlobalProp.GetHashCode();
       return hash;
     }

@@ -136,7 +136,7 @@ namespace BELNEZA.WellTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasTmlID()) hash ^= TmlID.GetHashCode();
+      if (TmlID.Length != 0) hash ^= TmlID.GetHashCode();
       hash ^= colIDs_.GetHashCode();
       return hash;
     }
@@ -439,7 +439,7 @@ namespace BELNEZA.WellTemplate {
     public override int GetHashCode() {
       int hash = 1;
       if (HasColType()) hash ^= ColType.GetHashCode();
-      if (HasTmlID()) hash ^= TmlID.GetHashCode();
+      if (TmlID.Length != 0) hash ^= TmlID.GetHashCode();
       if (HasCompositetype()) hash ^= Compositetype.GetHashCode();
       if (colprops_ != null) hash ^= Colprops.GetHashCode();
       hash ^= subIDInfos_.GetHashCode();
@@ -698,8 +698,8 @@ namespace BELNEZA.WellTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasShowName()) hash ^= ShowName.GetHashCode();
-      if (HasColumnTempId()) hash ^= ColumnTempId.GetHashCode();
+      if (ShowName.Length != 0) hash ^= ShowName.GetHashCode();
+      if (ColumnTempId.Length != 0) hash ^= ColumnTempId.GetHashCode();
       return hash;
     }
 

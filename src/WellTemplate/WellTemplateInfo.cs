@@ -252,7 +252,7 @@ namespace BELNEZA.WellTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasTemplateName()) hash ^= TemplateName.GetHashCode();
+      if (TemplateName.Length != 0) hash ^= TemplateName.GetHashCode();
       hash ^= wellCodes_.GetHashCode();
       // Wellproperty contributes to the hash only when present, which matches its null test in
       // Equals.

@@ -178,8 +178,8 @@ namespace BELNEZA.WellTopWrapper {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
-      if (HasTopName()) hash ^= TopName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
+      if (TopName.Length != 0) hash ^= TopName.GetHashCode();
       if (HasTopType()) hash ^= TopType.GetHashCode();
       return hash;
     }
@@ -392,7 +392,7 @@ namespace BELNEZA.WellTopWrapper {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
       if (topProp_ != null) hash ^= TopProp.GetHashCode();
       return hash;
     }
@@ -578,7 +578,7 @@ namespace BELNEZA.WellTopWrapper {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasDid()) hash ^= Did.GetHashCode();
+      if (Did.Length != 0) hash ^= Did.GetHashCode();
       if (topProp_ != null) hash ^= TopProp.GetHashCode();
       return hash;
     }
@@ -760,7 +760,7 @@ namespace BELNEZA.WellTopWrapper {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
       if (topNames_ != null) hash ^= TopNames.GetHashCode();
       return hash;
     }
@@ -1153,14 +1153,14 @@ namespace BELNEZA.WellTopWrapper {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasDid()) hash ^= Did.GetHashCode();
+      if (Did.Length != 0) hash ^= Did.GetHashCode();
       if (HasType()) hash ^= Type.GetHashCode();
       if (HasDomain()) hash ^= Domain.GetHashCode();
       if (HasValue()) hash ^= Value.GetHashCode();
-      if (HasSuitName()) hash ^= SuitName.GetHashCode();
-      if (HasTopName()) hash ^= TopName.GetHashCode();
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
-      if (HasPropId()) hash ^= PropId.GetHashCode();
+      if (SuitName.Length != 0) hash ^= SuitName.GetHashCode();
+      if (TopName.Length != 0) hash ^= TopName.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
+      if (PropId.Length != 0) hash ^= PropId.GetHashCode();
       return hash;
     }
 

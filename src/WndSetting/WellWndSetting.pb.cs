@@ -232,7 +232,7 @@ namespace BELNEZA.WndSetting {
     public override int GetHashCode() {
       int hash = 1;
       // Unset fields do not change the hash, which starts at 1.
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
       if (HasUseDefault()) hash ^= UseDefault.GetHashCode();
       if (HasDomain()) hash ^= Domain.GetHashCode();
       if (HasYscale()) hash ^= Yscale.GetHashCode();

@@ -241,8 +241,8 @@ namespace BELNEZA.XSection {
     public override int GetHashCode() {
       // Only present fields feed the hash, XORed onto a seed of 1.
       int hash = 1;
-      if (HasWellCode()) hash ^= WellCode.GetHashCode();
-      if (HasTemplateName()) hash ^= TemplateName.GetHashCode();
+      if (WellCode.Length != 0) hash ^= WellCode.GetHashCode();
+      if (TemplateName.Length != 0) hash ^= TemplateName.GetHashCode();
       if (HasShow()) hash ^= Show.GetHashCode();
       if (HasDefaultTemplate()) hash ^= DefaultTemplate.GetHashCode();
       if (HasShowTop()) hash ^= ShowTop.GetHashCode();
