@@ -71,6 +71,20 @@ namespace BELNEZA.Tests {
     }
 
     [Fact]
+    public void AnEmptyTextOrBytesFieldEqualsAndHashesLikeAnUnsetOne() {
+      foreach (var type in typeof(CellDataBase).Assembly.GetTypes().Where(t => typeof(IMessage).IsAssignableFrom(t))) {
+        var unset = (IMessage) Activator.CreateInstance(type);
+        foreach (var field in unset.Descriptor.Fields.InDeclarationOrder().Where(f => !f.IsRepeated && f.ContainingOneof == null)) {
+          if (field.FieldType != FieldType.String && field.FieldType != FieldType.Bytes) continue;
+          var empty = (IMessage) Activator.CreateInstance(type);
+          field.Accessor.SetValue(empty, field.FieldType == FieldType.String ? "" : ByteString.Empty);
+          Assert.Equal(unset, empty);
+          Assert.True(unset.GetHashCode() == empty.GetHashCode(), $"{unset.Descriptor.FullName}.{field.Name}");
+        }
+      }
+    }
+
+    [Fact]
     public void PresenceIsKeptByHasAndLostByClear() {
       var well = new X_SectionWell { Show = false };
       Assert.True(well.HasShow());
@@ -103,6 +117,22 @@ namespace BELNEZA.Tests {
       merged.ClearCompositeProp();
       Assert.Equal(ColumnPropertyBase.CompositePropOneofCase.None, merged.CompositePropCase);
       Assert.Empty(merged.ToByteArray());
+
+      foreach (var type in new[] { typeof(ColumnPropertyBase), typeof(ColumnPropertyCurve), typeof(ColumnPropertyScatter) }) {
+        var descriptor = ((IMessage) Activator.CreateInstance(type)).Descriptor;
+        foreach (var field in descriptor.Oneofs.SelectMany(o => o.Fields).Where(f => f.FieldType == FieldType.Message)) {
+          dynamic target = Activator.CreateInstance(type), source = Activator.CreateInstance(type), fresh = Activator.CreateInstance(type);
+          var full = (IMessage) Sample(field, 0);
+          field.Accessor.SetValue(target, full);
+          field.Accessor.SetValue(source, Activator.CreateInstance(field.MessageType.ClrType));
+          target.MergeFrom(source);
+          Assert.True(full.Equals(field.Accessor.GetValue(target)), $"{descriptor.Name}.{field.Name} is replaced, not merged");
+          field.Accessor.SetValue(source, full);
+          fresh.MergeFrom(source);
+          Assert.NotSame(full, field.Accessor.GetValue(fresh));
+          Assert.Equal(full, field.Accessor.GetValue(fresh));
+        }
+      }
     }
 
     [Fact]
