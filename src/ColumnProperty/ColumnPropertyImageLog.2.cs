@@ -1003,63 +1003,63 @@ namespace BELNEZA.ColumnProperty {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      int __h = 1;
+      int hash = 1;
       if (ftLabel_ != null)
-        __h ^= FtLabel.GetHashCode();
+        hash ^= FtLabel.GetHashCode();
       if (HasLeftval())
-        __h ^= Leftval.GetHashCode();
+        hash ^= Leftval.GetHashCode();
       if (HasRightval())
-        __h ^= Rightval.GetHashCode();
+        hash ^= Rightval.GetHashCode();
       if (Colortype.Length != 0)
-        __h ^= Colortype.GetHashCode();
-      __h ^= colorList_.GetHashCode();
+        hash ^= Colortype.GetHashCode();
+      hash ^= colorList_.GetHashCode();
       if (HasRevertColor())
-        __h ^= RevertColor.GetHashCode();
+        hash ^= RevertColor.GetHashCode();
       if (dipProp_ != null)
-        __h ^= DipProp.GetHashCode();
+        hash ^= DipProp.GetHashCode();
       if (HasSpreadType())
-        __h ^= SpreadType.GetHashCode();
+        hash ^= SpreadType.GetHashCode();
       if (HasStartAngle())
-        __h ^= StartAngle.GetHashCode();
+        hash ^= StartAngle.GetHashCode();
       if (HasDoi())
-        __h ^= Doi.GetHashCode();
+        hash ^= Doi.GetHashCode();
       if (HasInsideview())
-        __h ^= Insideview.GetHashCode();
+        hash ^= Insideview.GetHashCode();
       if (HasUseDefaultCal())
-        __h ^= UseDefaultCal.GetHashCode();
+        hash ^= UseDefaultCal.GetHashCode();
       if (HasCalValue())
-        __h ^= CalValue.GetHashCode();
+        hash ^= CalValue.GetHashCode();
       if (processInfo_ != null)
-        __h ^= ProcessInfo.GetHashCode();
+        hash ^= ProcessInfo.GetHashCode();
       if (lsAz_ != null)
-        __h ^= LsAz.GetHashCode();
+        hash ^= LsAz.GetHashCode();
       if (HasUseFileSource())
-        __h ^= UseFileSource.GetHashCode();
+        hash ^= UseFileSource.GetHashCode();
       if (ds_ != null)
-        __h ^= Ds.GetHashCode();
+        hash ^= Ds.GetHashCode();
       if (azds_ != null)
-        __h ^= Azds.GetHashCode();
+        hash ^= Azds.GetHashCode();
       if (calds_ != null)
-        __h ^= Calds.GetHashCode();
+        hash ^= Calds.GetHashCode();
       if (HasSmooth())
-        __h ^= Smooth.GetHashCode();
+        hash ^= Smooth.GetHashCode();
       if (HasFitting())
-        __h ^= Fitting.GetHashCode();
+        hash ^= Fitting.GetHashCode();
       if (HasFitnum())
-        __h ^= Fitnum.GetHashCode();
+        hash ^= Fitnum.GetHashCode();
       if (ColID.Length != 0)
-        __h ^= ColID.GetHashCode();
+        hash ^= ColID.GetHashCode();
       if (HasSectpos())
-        __h ^= Sectpos.GetHashCode();
+        hash ^= Sectpos.GetHashCode();
       if (HasReverseScale())
-        __h ^= ReverseScale.GetHashCode();
+        hash ^= ReverseScale.GetHashCode();
       if (HasAutoScale())
-        __h ^= AutoScale.GetHashCode();
+        hash ^= AutoScale.GetHashCode();
       if (HasImageLogType())
-        __h ^= ImageLogType.GetHashCode();
+        hash ^= ImageLogType.GetHashCode();
       if (HasBNorth())
-        __h ^= BNorth.GetHashCode();
-      return __h;
+        hash ^= BNorth.GetHashCode();
+      return hash;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1205,98 +1205,98 @@ namespace BELNEZA.ColumnProperty {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
-      int __size = 0;
+      int size = 0;
       if (ftLabel_ != null) {
-        __size += 1 + pb::CodedOutputStream.ComputeMessageSize(FtLabel);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(FtLabel);
       }
       if (HasLeftval()) {
         // One tag byte plus a fixed four-byte float.
-        __size += 1 + 4;
+        size += 1 + 4;
       }
       if (HasRightval()) {
-        __size += 1 + 4;
+        size += 1 + 4;
       }
       if (HasColortype()) {
         // A string costs its UTF-8 byte count plus a varint length prefix. With the tag, "abc"
         // takes 1 + 1 + 3 = 5 bytes.
-        __size += 1 + pb::CodedOutputStream.ComputeStringSize(Colortype);
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Colortype);
       }
-      __size += colorList_.CalculateSize(_repeated_colorList_codec);
+      size += colorList_.CalculateSize(_repeated_colorList_codec);
       if (HasRevertColor()) {
-        __size += 1 + 1;
+        size += 1 + 1;
       }
       if (dipProp_ != null) {
-        __size += 1 + pb::CodedOutputStream.ComputeMessageSize(DipProp);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DipProp);
       }
       if (HasSpreadType()) {
         // Int32 values are sized as varints. A negative SpreadType is sign-extended to 64 bits and
         // takes 10 bytes, so 1 + 10 = 11 in all.
-        __size += 1 + pb::CodedOutputStream.ComputeInt32Size(SpreadType);
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SpreadType);
       }
       if (HasStartAngle()) {
-        __size += 1 + 4;
+        size += 1 + 4;
       }
       if (HasDoi()) {
-        __size += 1 + 4;
+        size += 1 + 4;
       }
       if (HasInsideview()) {
-        __size += 1 + 1;
+        size += 1 + 1;
       }
       if (HasUseDefaultCal()) {
-        __size += 1 + 1;
+        size += 1 + 1;
       }
       if (HasCalValue()) {
-        __size += 1 + 4;
+        size += 1 + 4;
       }
       if (processInfo_ != null) {
-        __size += 1 + pb::CodedOutputStream.ComputeMessageSize(ProcessInfo);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ProcessInfo);
       }
       if (lsAz_ != null) {
-        __size += 1 + pb::CodedOutputStream.ComputeMessageSize(LsAz);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LsAz);
       }
       if (HasUseFileSource()) {
         // Two tag bytes (128, 1) plus one byte for the bool.
-        __size += 2 + 1;
+        size += 2 + 1;
       }
       if (ds_ != null) {
         // Two tag bytes plus the length prefix and body that ComputeMessageSize reports.
-        __size += 2 + pb::CodedOutputStream.ComputeMessageSize(Ds);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(Ds);
       }
       if (azds_ != null) {
-        __size += 2 + pb::CodedOutputStream.ComputeMessageSize(Azds);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(Azds);
       }
       if (calds_ != null) {
-        __size += 2 + pb::CodedOutputStream.ComputeMessageSize(Calds);
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(Calds);
       }
       if (HasSmooth()) {
-        __size += 2 + 1;
+        size += 2 + 1;
       }
       if (HasFitting()) {
-        __size += 2 + 1;
+        size += 2 + 1;
       }
       if (HasFitnum()) {
-        __size += 2 + pb::CodedOutputStream.ComputeUInt32Size(Fitnum);
+        size += 2 + pb::CodedOutputStream.ComputeUInt32Size(Fitnum);
       }
       if (HasColID()) {
-        __size += 2 + pb::CodedOutputStream.ComputeStringSize(ColID);
+        size += 2 + pb::CodedOutputStream.ComputeStringSize(ColID);
       }
       if (HasSectpos()) {
-        __size += 2 + pb::CodedOutputStream.ComputeInt32Size(Sectpos);
+        size += 2 + pb::CodedOutputStream.ComputeInt32Size(Sectpos);
       }
       if (HasReverseScale()) {
-        __size += 2 + 1;
+        size += 2 + 1;
       }
       if (HasAutoScale()) {
-        __size += 2 + 1;
+        size += 2 + 1;
       }
       // Sized like an int32 varint, so Lwdimage or WireLineImage takes 2 + 1 bytes.
       if (HasImageLogType()) {
-        __size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ImageLogType);
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ImageLogType);
       }
       if (HasBNorth()) {
-        __size += 2 + 1;
+        size += 2 + 1;
       }
-      return __size;
+      return size;
     }
 
     /// <summary>
