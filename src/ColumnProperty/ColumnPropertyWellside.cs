@@ -134,9 +134,9 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasVisibale() {
-      // The byte is widened to uint before the complement and then narrowed back. Applying ~
+      // The byte widens to uint in the & with the complement and is then narrowed back. Applying ~
       // directly to a byte gives an int and would not compile as a byte assignment.
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~1u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~1u);
     }
 
     /// <summary>Field number for the "width" field.</summary>
@@ -165,7 +165,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasWidth() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~2u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~2u);
     }
 
     /// <summary>Field number for the "clrIndex" field.</summary>
@@ -194,7 +194,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasClrIndex() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~4u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~4u);
     }
 
     /// <summary>Field number for the "clrDepth" field.</summary>
@@ -223,7 +223,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasClrDepth() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~8u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~8u);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -437,7 +437,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasWidth() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~1u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~1u);
     }
 
     /// <summary>Field number for the "fillbk" field.</summary>
@@ -466,7 +466,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasFillbk() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~2u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~2u);
     }
 
     /// <summary>Field number for the "clrLith" field.</summary>
@@ -495,7 +495,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasClrLith() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~4u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~4u);
     }
 
     /// <summary>Field number for the "clrOil" field.</summary>
@@ -524,7 +524,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasClrOil() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~8u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~8u);
     }
 
     /// <summary>Field number for the "lithUp" field.</summary>
@@ -553,7 +553,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasLithUp() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~16u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~16u);
     }
 
     /// <summary>Field number for the "showType" field.</summary>
@@ -586,7 +586,7 @@ namespace BELNEZA.ColumnProperty {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private void ClearHasShowType() {
-      has_bits_[0] = (byte)((uint)(has_bits_[0]) & ~32u);
+      has_bits_[0] = (byte)(has_bits_[0] & ~32u);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

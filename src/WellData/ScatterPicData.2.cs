@@ -87,7 +87,7 @@ public sealed class ScatterPicData : pb::IMessage<ScatterPicData> {
   private void ClearHasWellCode() {
     // The byte is widened for the mask and narrowed back because ~1 is an int. Only bit 1 is
     // cleared and the other bits keep their state.
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~1);
+    has_bits_[0] = (byte)(has_bits_[0] & ~1);
   }
 
   /// <summary>Field number for the "TableName" field.</summary>
@@ -118,7 +118,7 @@ public sealed class ScatterPicData : pb::IMessage<ScatterPicData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasTableName() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~2);
+    has_bits_[0] = (byte)(has_bits_[0] & ~2);
   }
 
   /// <summary>Field number for the "Depth" field.</summary>
@@ -149,7 +149,7 @@ public sealed class ScatterPicData : pb::IMessage<ScatterPicData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasDepth() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~4);
+    has_bits_[0] = (byte)(has_bits_[0] & ~4);
   }
 
   /// <summary>Field number for the "PicDataLst" field.</summary>
@@ -198,7 +198,7 @@ public sealed class ScatterPicData : pb::IMessage<ScatterPicData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasScatterPtX() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~8);
+    has_bits_[0] = (byte)(has_bits_[0] & ~8);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -425,7 +425,7 @@ public sealed class PicByteData : pb::IMessage<PicByteData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasPicData() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~1);
+    has_bits_[0] = (byte)(has_bits_[0] & ~1);
   }
 
   /// <summary>Field number for the "Widthmm" field.</summary>
@@ -456,7 +456,7 @@ public sealed class PicByteData : pb::IMessage<PicByteData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasWidthmm() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~2);
+    has_bits_[0] = (byte)(has_bits_[0] & ~2);
   }
 
   /// <summary>Field number for the "Heightmm" field.</summary>
@@ -487,7 +487,7 @@ public sealed class PicByteData : pb::IMessage<PicByteData> {
   }
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   private void ClearHasHeightmm() {
-    has_bits_[0] = (byte)((uint)has_bits_[0] & ~4);
+    has_bits_[0] = (byte)(has_bits_[0] & ~4);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
